@@ -192,9 +192,10 @@ namespace epguides
             {
                 dt = new DateTime(dt.Year, dt.Month, dt.Day, 0, 0, 1);
             }
-            // The text is always rewritten in the exact format used for '/' dates, so it can be
-            // parsed again later.
-            date = dt.ToString(StringTable.GetString183());
+            // A usable date's text is rewritten in the exact format used for '/' dates, so it can
+            // be parsed again later; an unusable one stays cleared.
+            if (date != string.Empty)
+                date = dt.ToString(StringTable.GetString183());
             return dt;
         }
         /// <summary>
