@@ -5,12 +5,15 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using App;
 using App.Resources;
 using epguides;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace epguides.Tests
 {
@@ -129,10 +132,17 @@ namespace epguides.Tests
 		/// Writes a series' cached episode block (the site's CSV export) for the form to read.
 		/// Each episode is (title, air date) and numbered from 1.
 		/// </summary>
-		public static void Cache(EpguidesForm form, string url, params object[] titlesAndDates)
+		public static void Cache(string url, params object[] titlesAndDates)
 		{
-			string file = (string)Call(form, "generateCacheFilename", url);
-			File.WriteAllBytes(file, Encoding.Unicode.GetBytes(CsvBlock(titlesAndDates)));
+			File.WriteAllBytes(CacheFile(url), Encoding.Unicode.GetBytes(CsvBlock(titlesAndDates)));
+		}
+
+		/// <summary>
+		/// The form's own cache file name for a series, read off a form that is never created.
+		/// </summary>
+		public static string CacheFile(string url)
+		{
+			return (string)Call(FormatterServices.GetUninitializedObject(typeof(EpguidesForm)), "generateCacheFilename", url);
 		}
 
 		public static string CsvBlock(params object[] titlesAndDates)

@@ -12,12 +12,9 @@ namespace epguides.Tests
 		public void StartLoadsShowListAndCacheIntoThisWeek()
 		{
 			Gui.NewConfig("Alpha", "http://epguides.com/alpha/", "Beta", "http://epguides.com/beta/");
+			Gui.Cache("http://epguides.com/alpha/", "Alpha now", DateTime.Today, "Alpha old", DateTime.Today.AddDays(-30));
+			Gui.Cache("http://epguides.com/beta/", "Beta now", DateTime.Today);
 			EpguidesForm form = Gui.Open();
-			Gui.Run(() => form.Close());
-			// The first start has no cache: write it, then start again as the user would.
-			Gui.Cache(form, "http://epguides.com/alpha/", "Alpha now", DateTime.Today, "Alpha old", DateTime.Today.AddDays(-30));
-			Gui.Cache(form, "http://epguides.com/beta/", "Beta now", DateTime.Today);
-			form = Gui.Open();
 			try
 			{
 				string[] names = Gui.Names(Gui.Field<ListView>(form, "weeklist"));
@@ -36,7 +33,7 @@ namespace epguides.Tests
 		{
 			Gui.NewConfig("Alpha", "http://epguides.com/alpha/");
 			string export = Path.Combine(Preferences.userpath, "out.html");
-			Gui.Run(() => Gui.Cache(new EpguidesForm(), "http://epguides.com/alpha/", "Soon", DateTime.Today.AddDays(1)));
+			Gui.Cache("http://epguides.com/alpha/", "Soon", DateTime.Today.AddDays(1));
 			Program.ReadArguments(new[] { "2", export, "-h" });
 			try
 			{
