@@ -55,6 +55,14 @@ namespace epguides.Tests
 		}
 
 		/// <summary>
+		/// Queues work on the UI thread, to run once the current answer has returned.
+		/// </summary>
+		public static void Later(Action work)
+		{
+			host.BeginInvoke(work);
+		}
+
+		/// <summary>
 		/// Starts work on the UI thread, waits for the modal dialog it opens, lets answer handle
 		/// it there, and returns the form of each dialog answered.
 		/// </summary>

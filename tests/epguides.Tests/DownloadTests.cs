@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using App;
+using Xunit;
+
+namespace epguides.Tests
+{
+	/// <summary>
+	/// Downloads from a local server: Resync, Resync All, the background resync and updates.
+	/// </summary>
+	public class DownloadTests : IDisposable
+	{
+		readonly Server server = new Server();
+		readonly string alpha, beta;
+		EpguidesForm form;
+
+		public DownloadTests()
+		{
+			alpha = server.Root + "alpha/";
+			beta = server.Root + "beta/";
+			Gui.NewConfig("Alpha", alpha, "Beta", beta);
+			server.Pages["/alpha/"] = Server.ClassicPage("Fresh A", DateTime.Today);
+			server.Pages["/beta/"] = Server.ClassicPage("Fresh B", DateTime.Today);
+			Gui.Cache(alpha, "Stale A", DateTime.Today);
+			Gui.Cache(beta, "Stale B", DateTime.Today);
+		}
+
+		public void Dispose()
+		{
+			if (form != null)
+				Gui.Run(() => form.Close());
+			server.Dispose();
+		}
+
+		[Fact]
+		public void ResyncDownloadsTheSelectedSeriesAgain()
+		{
+			form = Gui.Open();
+			Gui.Run(() => Gui.Field<TabControl>(form, "Maintabs").SelectedTab = Gui.Field<TabPage>(form, "weektab"));
+			Assert.Equal(new[] { "Stale A" }, Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
+			Gui.Run(() => Gui.Call(form, "weekGetButton_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
+			Assert.Equal(new[] { "Fresh A" }, Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
+			Assert.Equal(0, server.Count("/beta/"));
+		}
+
+		[Fact]
+		public void ResyncAllDownloadsEverySeries()
+		{
+			form = Gui.Open();
+			Gui.Run(() => Gui.Call(form, "refreshAllMenuItem_Click", null, EventArgs.Empty));
+			string[] names = Gui.Names(Gui.Field<ListView>(form, "weeklist"));
+			Array.Sort(names);
+			Assert.Equal(new[] { "Fresh A", "Fresh B" }, names);
+		}
+
+		[Fact]
+		public void BackgroundResyncReplacesOnlyStaleFilesThatDownload()
+		{
+			string gamma = server.Root + "gamma/";
+			Gui.NewConfig("Alpha", alpha, "Beta", beta, "Gamma", gamma);
+			Gui.Cache(alpha, "Stale A", DateTime.Today);
+			Gui.Cache(beta, "Current B", DateTime.Today);
+			Gui.Cache(gamma, "Kept G", DateTime.Today);
+			File.SetLastWriteTime(Gui.CacheFile(alpha), DateTime.Now.AddDays(-30));
+			File.SetLastWriteTime(Gui.CacheFile(gamma), DateTime.Now.AddDays(-30));
+			form = Gui.Open();
+			string alphaBefore = File.ReadAllText(Gui.CacheFile(alpha));
+			// Runs on this thread, as the form's resync thread would; it waits 10 s first.
+			Gui.Call(form, "reloadAllShows");
+			Assert.NotEqual(alphaBefore, File.ReadAllText(Gui.CacheFile(alpha)));
+			Assert.Equal(0, server.Count("/beta/"));
+			Assert.Equal(1, server.Count("/gamma/"));
+			Gui.Run(() => Gui.Call(form, "refreshAllMenuItem_Click", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "lastEpisodesButton_Click", null, EventArgs.Empty));
+			Assert.Contains("Fresh A", Gui.Names(Gui.Field<ListView>(form, "plain_text_showinfo")));
+		}
+
+		[Fact]
+		public void UpdateCheckAnswersNewerLatestOrUnknown()
+		{
+			string saved = Utilities.url_checkversion;
+			Utilities.url_checkversion = server.Root + "version.txt";
+			try
+			{
+				Assert.Null(Utilities.CheckUpdates());
+				server.Pages["/version.txt"] = "99.5";
+				Assert.True(Utilities.CheckUpdates());
+				form = Gui.Open();
+				// A newer version asks Yes/No/Cancel; the latest one is only told.
+				Form asked = Gui.Answering(() => Gui.Call(form, "checkforupdatesDoWork", null, EventArgs.Empty), Gui.Dismiss).Single();
+				Assert.Equal(3, asked.Controls.OfType<Button>().Count());
+				server.Pages["/version.txt"] = About.Version.ToString(System.Globalization.CultureInfo.InvariantCulture);
+				Assert.False(Utilities.CheckUpdates());
+				Form told = Gui.Answering(() => Gui.Call(form, "checkforupdatesDoWork", null, EventArgs.Empty), Gui.Dismiss).Single();
+				Assert.Single(told.Controls.OfType<Button>());
+			}
+			finally
+			{
+				Utilities.url_checkversion = saved;
+			}
+		}
+	}
+}
