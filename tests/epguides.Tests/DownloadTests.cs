@@ -38,7 +38,7 @@ namespace epguides.Tests
 		public void ResyncDownloadsTheSelectedSeriesAgain()
 		{
 			form = Gui.Open();
-			Gui.Run(() => Gui.Field<TabControl>(form, "Maintabs").SelectedTab = Gui.Field<TabPage>(form, "weektab"));
+			Gui.Select(form, "weektab");
 			Assert.Equal(new[] { "Stale A" }, Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
 			Gui.Run(() => Gui.Call(form, "weekGetButton_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
 			Assert.Equal(new[] { "Fresh A" }, Gui.Names(Gui.Field<ListView>(form, "episodes_list")));

@@ -181,6 +181,14 @@ namespace epguides.Tests
 			});
 		}
 
+		/// <summary>
+		/// Brings one of the form's tabs to the front, as a click on it does.
+		/// </summary>
+		public static void Select(EpguidesForm form, string tab)
+		{
+			Run(() => Field<TabControl>(form, "Maintabs").SelectedTab = Field<TabPage>(form, tab));
+		}
+
 		public static string[] Names(ListView list)
 		{
 			return Run(() => list.Items.Cast<ListViewItem>().Select(item => ((EpisodeData)item.Tag).name).ToArray());

@@ -39,11 +39,6 @@ namespace epguides.Tests
 			return Gui.Field<ListView>(form, name);
 		}
 
-		void Select(string tab)
-		{
-			Gui.Run(() => Gui.Field<TabControl>(form, "Maintabs").SelectedTab = Gui.Field<TabPage>(form, tab));
-		}
-
 		[Fact]
 		public void ThisWeekShowsTheChosenWeekAndNavigates()
 		{
@@ -93,7 +88,7 @@ namespace epguides.Tests
 		[Fact]
 		public void ColumnClickSortsDatesAsDatesAndReverses()
 		{
-			Select("allweekTab");
+			Gui.Select(form, "allweekTab");
 			ListView list = List("allweeklist");
 			Gui.Run(() => Gui.Call(form, "allweeklist_ColumnClick", list, new ColumnClickEventArgs(0)));
 			string[] ascending = Gui.Names(list);
@@ -112,12 +107,12 @@ namespace epguides.Tests
 			Gui.Run(() => Gui.Call(form, "nlButton_Click", null, EventArgs.Empty));
 			foreach (string[] tab in tabs)
 			{
-				Select(tab[0]);
+				Gui.Select(form, tab[0]);
 				object[] args = { Path.Combine(Preferences.userpath, tab[0] + ".html") };
 				Assert.True((bool)Gui.Run(() => Gui.Call(form, "Export", args)));
 				Assert.Contains(tab[1], File.ReadAllText((string)args[0]));
 			}
-			Select("mainTab");
+			Gui.Select(form, "mainTab");
 			Gui.Run(() => Gui.Field<DateTimePicker>(form, "weekbox").Value = Today.AddDays(-60));
 			Assert.Single(Gui.Answering(() => Gui.Call(form, "exporttextbtn_Click", null, EventArgs.Empty), Gui.Dismiss));
 		}
@@ -126,7 +121,7 @@ namespace epguides.Tests
 		public void FindAndFindNextWalkTheListToItsEnd()
 		{
 			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
-			Select("allweekTab");
+			Gui.Select(form, "allweekTab");
 			ListView list = List("allweeklist");
 			Gui.Answering(() => Gui.Call(form, "CommonFontContext_Click", null, EventArgs.Empty), dialog =>
 			{
@@ -145,7 +140,7 @@ namespace epguides.Tests
 				dialog.DialogResult = DialogResult.OK;
 			}, Gui.Dismiss);
 			// A search belongs to its list: Find Next on another tab only says so.
-			Select("mainTab");
+			Gui.Select(form, "mainTab");
 			Assert.Single(Gui.Answering(() => Gui.Call(form, "FindNextContext", null, EventArgs.Empty), Gui.Dismiss));
 		}
 
@@ -155,7 +150,7 @@ namespace epguides.Tests
 			Timer timer = Gui.Field<Timer>(form, "refreshTimer");
 			Assert.True(timer.Enabled);
 			Assert.Equal(3 * 60 * 60 * 1000, timer.Interval);
-			Select("nlTab");
+			Gui.Select(form, "nlTab");
 			Gui.Run(() => List("nextlist_list").Items.Clear());
 			Gui.Run(() => Gui.Call(form, "refreshTimer_Tick", timer, EventArgs.Empty));
 			Assert.Equal(3, Gui.Names(List("nextlist_list")).Length);
