@@ -1048,7 +1048,7 @@ namespace epguides {
 			// 
 			this.traynotify.BalloonTipText = StringTable.GetString375();
 			this.traynotify.ContextMenuStrip = this.tooltraymenu;
-			this.traynotify.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.GetString376())));
+			this.traynotify.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.GetString19())));
 			this.traynotify.Text = StringTable.GetString375();
 			this.traynotify.Click += new System.EventHandler(this.traynotify_MouseClick);
 			// 

@@ -206,9 +206,9 @@ namespace epguides
 				// the cached text.
 				results = raw_html.Substring(start_index, end_index - start_index).Trim(new char[] { '\r', '\n' });
 			}
-			using (StreamWriter outfile = new StreamWriter(cacheFile, false, Encoding.Unicode))//Encoding.Unicode is utf-16
+			using (StreamWriter outfile = new StreamWriter(cacheFile, false, new UnicodeEncoding(false, false)))//utf-16 with no preamble
 			{
-				// The bytes go straight to the base stream, so no byte order mark is written;
+				// The writer's encoding has no preamble, so no byte order mark is written;
 				// reads must name Encoding.Unicode rather than rely on detection.
 				byte[] buffer = Encoding.Unicode.GetBytes(results);
 				outfile.BaseStream.Write(buffer, 0, buffer.Length);

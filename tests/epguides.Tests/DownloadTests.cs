@@ -46,6 +46,21 @@ namespace epguides.Tests
 		}
 
 		[Fact]
+		public void GuideReadBackFromTheCacheKeepsTheLastLinkWhole()
+		{
+			server.Pages["/alpha/"] = "<html><body>\n<pre>\n" + Gui.CsvBlock("Fresh A", DateTime.Today) + "</pre>\n</body></html>\n";
+			form = Gui.Open();
+			Gui.Run(() => Gui.Call(form, "weekGetButton_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
+			Gui.Run(() => form.Close());
+			// A new window has no guides in memory and reads the cache file.
+			form = Gui.Open();
+			Gui.Select(form, "weektab");
+			EpisodeData read = Gui.Run(() => (EpisodeData)Gui.Field<ListView>(form, "episodes_list").Items[0].Tag);
+			Assert.Equal("Fresh A", read.name);
+			Assert.Equal("https://www.tvmaze.com/episodes/1", read.link);
+		}
+
+		[Fact]
 		public void ResyncAllDownloadsEverySeries()
 		{
 			form = Gui.Open();

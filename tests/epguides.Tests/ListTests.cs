@@ -163,6 +163,7 @@ namespace epguides.Tests
 			Gui.Run(() => Gui.Call(form, "menu_closetray_Click", null, EventArgs.Empty));
 			Assert.False(Gui.Run(() => form.Visible));
 			Assert.True(tray.Visible);
+			Assert.NotNull(tray.Icon);
 			Gui.Run(() => Gui.Call(form, "traynotify_MouseClick", tray, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
 			Assert.False(Gui.Run(() => form.Visible));
 			Gui.Run(() => Gui.Call(form, "traynotify_MouseClick", tray, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
