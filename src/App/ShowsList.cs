@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using App.Resources;
 
 namespace App
 {
@@ -29,14 +30,40 @@ namespace App
 			{
 				form.showsGrid.DataSource = table;
 				bool accepted = form.ShowDialog() == DialogResult.OK;
-				form.showsGrid.EndEdit();
-				form.BindingContext[table].EndCurrentEdit();
+				// OK has ended the edits: what is still pending is an untouched new-row line, or
+				// edits being cancelled.
+				form.showsGrid.CancelEdit();
+				form.BindingContext[table].CancelCurrentEdit();
 				if (accepted)
 					table.AcceptChanges();
 				else
 					table.RejectChanges();
 				return accepted;
 			}
+		}
+
+		/// <summary>
+		/// Ends the grid's edit and drops new rows left wholly blank, such as the grid's new-row
+		/// line; a row with only an empty name or URL is refused and the dialog stays open.
+		/// </summary>
+		private void okButton_Click(object sender, System.EventArgs e)
+		{
+			showsGrid.EndEdit();
+			BindingContext[showsGrid.DataSource].EndCurrentEdit();
+			DataTable table = (DataTable)showsGrid.DataSource;
+			foreach (DataRow row in table.Select(null, null, DataViewRowState.CurrentRows))
+			{
+				bool noName = row[StringTable.GetString32()].ToString().Trim().Length == 0;
+				bool noUrl = row[StringTable.GetString35()].ToString().Trim().Length == 0;
+				if (noName && noUrl && row.RowState == DataRowState.Added)
+					table.Rows.Remove(row);
+				else if (noName || noUrl)
+				{
+					MessageBox.Show(this, "Enter both the series' name and its epguides.com URL, or delete the row.", "Show List", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+			}
+			DialogResult = DialogResult.OK;
 		}
 
 		private void InitializeComponent()
@@ -61,12 +88,12 @@ namespace App
 			// okButton
 			// 
 			this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.okButton.Location = new System.Drawing.Point(316, 322);
 			this.okButton.Name = "okButton";
 			this.okButton.Size = new System.Drawing.Size(75, 23);
 			this.okButton.TabIndex = 1;
 			this.okButton.Text = "OK";
+			this.okButton.Click += new System.EventHandler(this.okButton_Click);
 			// 
 			// cancelButton
 			// 

@@ -95,6 +95,32 @@ namespace epguides.Tests
 		}
 
 		[Fact]
+		public void ShowListRefusesAHalfFilledRowAndDropsTheUntouchedNewRow()
+		{
+			Form editor = null;
+			DataTable table = null;
+			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
+			{
+				editor = dialog;
+				table = (DataTable)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource;
+				table.Rows.Add("Beta");
+				Gui.Later(() => Click(dialog, "okButton"));
+			}, message =>
+			{
+				Gui.Dismiss(message);
+				Assert.True(editor.Visible);
+				Gui.Later(() =>
+				{
+					table.Rows[1][1] = "http://epguides.com/beta/";
+					DataGridView grid = Gui.Field<DataGridView>(editor, "showsGrid");
+					grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+					Click(editor, "okButton");
+				});
+			});
+			Assert.Equal(new[] { "Alpha", "Beta" }, SeriesNames());
+		}
+
+		[Fact]
 		public void PreferencesAreEditedAsACopyAndSavedOnClose()
 		{
 			Preferences before = Gui.Field<Preferences>(form, "UserPrefs");
