@@ -1570,14 +1570,14 @@ namespace epguides
 		}
 
 		/// <summary>
-		/// Saves the edited table, then reads it back into a new DataSet so the combo box binds to
-		/// fresh data.
+		/// Saves the edited table with its schema, so an emptied list still reads back as a table,
+		/// then reads it back into a new DataSet so the combo box binds to fresh data.
 		/// </summary>
 		private void menu_manageshowlist_Click(object sender, EventArgs e)
 		{
 			if (ShowsList.ShowList(dt))
 			{
-				dt.WriteXml(Preferences.userpath + StringTable.GetString26());
+				dt.WriteXml(Preferences.userpath + StringTable.GetString26(), XmlWriteMode.WriteSchema);
 				dt = new System.Data.DataSet(StringTable.GetString25());
 				dt.ReadXml(Preferences.userpath + StringTable.GetString26());
 				showCBbox.DataSource = dt.Tables[0];

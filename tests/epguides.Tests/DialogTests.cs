@@ -121,6 +121,17 @@ namespace epguides.Tests
 		}
 
 		[Fact]
+		public void ShowListEmptiedInTheEditorIsSavedAndReadBack()
+		{
+			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
+			{
+				((DataTable)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Rows[0].Delete();
+				Click(dialog, "okButton");
+			});
+			Assert.Empty(SeriesNames());
+		}
+
+		[Fact]
 		public void PreferencesAreEditedAsACopyAndSavedOnClose()
 		{
 			Preferences before = Gui.Field<Preferences>(form, "UserPrefs");
