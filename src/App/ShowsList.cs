@@ -19,8 +19,9 @@ namespace App
 		}
 
 		/// <summary>
-		/// Shows the list's first table for editing. True when the edits were accepted; on
-		/// Cancel the table is put back as it was.
+		/// Shows the list's first table for editing, through a view of its own so that the main
+		/// window's sort does not reach the grid. True when the edits were accepted; on Cancel the
+		/// table is put back as it was.
 		/// </summary>
 		public static bool ShowList(DataSet shows)
 		{
@@ -28,12 +29,13 @@ namespace App
 			table.AcceptChanges();
 			using (ShowsList form = new ShowsList())
 			{
-				form.showsGrid.DataSource = table;
+				DataView view = new DataView(table);
+				form.showsGrid.DataSource = view;
 				bool accepted = form.ShowDialog() == DialogResult.OK;
 				// OK has ended the edits: what is still pending is an untouched new-row line, or
 				// edits being cancelled.
 				form.showsGrid.CancelEdit();
-				form.BindingContext[table].CancelCurrentEdit();
+				form.BindingContext[view].CancelCurrentEdit();
 				if (accepted)
 					table.AcceptChanges();
 				else
@@ -50,7 +52,7 @@ namespace App
 		{
 			showsGrid.EndEdit();
 			BindingContext[showsGrid.DataSource].EndCurrentEdit();
-			DataTable table = (DataTable)showsGrid.DataSource;
+			DataTable table = ((DataView)showsGrid.DataSource).Table;
 			foreach (DataRow row in table.Select(null, null, DataViewRowState.CurrentRows))
 			{
 				bool noName = row[StringTable.GetString32()].ToString().Trim().Length == 0;

@@ -38,9 +38,9 @@ namespace epguides.Tests
 			Gui.Field<Button>(dialog, button).PerformClick();
 		}
 
-		string[] SeriesNames()
+		string[] SeriesNames(EpguidesForm window = null)
 		{
-			return Gui.Run(() => Gui.Field<ComboBox>(form, "showCBbox").Items.Cast<DataRowView>().Select(r => (string)r.Row[0]).ToArray());
+			return Gui.Run(() => Gui.Field<ComboBox>(window ?? form, "showCBbox").Items.Cast<DataRowView>().Select(r => (string)r.Row[0]).ToArray());
 		}
 
 		[Fact]
@@ -77,14 +77,14 @@ namespace epguides.Tests
 		{
 			Gui.Answering(() => Gui.Call(form, "sorthelp_Click", null, EventArgs.Empty), dialog =>
 			{
-				DataTable table = (DataTable)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource;
+				DataTable table = ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
 				table.Rows[0][0] = "Cancelled";
 				dialog.DialogResult = DialogResult.Cancel;
 			});
 			Assert.Equal(new[] { "Alpha" }, SeriesNames());
 			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
 			{
-				DataTable table = (DataTable)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource;
+				DataTable table = ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
 				table.Rows[0][0] = "Renamed";
 				table.Rows.Add("Beta", "http://epguides.com/beta/");
 				dialog.DialogResult = DialogResult.OK;
@@ -102,7 +102,7 @@ namespace epguides.Tests
 			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
 			{
 				editor = dialog;
-				table = (DataTable)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource;
+				table = ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
 				table.Rows.Add("Beta");
 				Gui.Later(() => Click(dialog, "okButton"));
 			}, message =>
@@ -125,10 +125,33 @@ namespace epguides.Tests
 		{
 			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
 			{
-				((DataTable)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Rows[0].Delete();
+				((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table.Rows[0].Delete();
 				Click(dialog, "okButton");
 			});
 			Assert.Empty(SeriesNames());
+		}
+
+		[Fact]
+		public void ShowListSortedForTheComboBoxLeavesTheEditorsNewRowLineAlone()
+		{
+			Preferences prefs = Preferences.Load(Preferences.filename);
+			prefs.sortShows = true;
+			Preferences.Save(Preferences.filename, prefs);
+			EpguidesForm sorted = Gui.Open();
+			try
+			{
+				Gui.Answering(() => Gui.Call(sorted, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
+				{
+					DataGridView grid = Gui.Field<DataGridView>(dialog, "showsGrid");
+					grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+					Click(dialog, "okButton");
+				});
+				Assert.Equal(new[] { "Alpha" }, SeriesNames(sorted));
+			}
+			finally
+			{
+				Gui.Run(() => sorted.Close());
+			}
 		}
 
 		[Fact]
