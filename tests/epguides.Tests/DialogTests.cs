@@ -38,6 +38,14 @@ namespace epguides.Tests
 			Gui.Field<Button>(dialog, button).PerformClick();
 		}
 
+		/// <summary>
+		/// The show list table that the editor's grid works on, through its own view.
+		/// </summary>
+		static DataTable ShowTable(Form dialog)
+		{
+			return ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
+		}
+
 		string[] SeriesNames(EpguidesForm window = null)
 		{
 			return Gui.Run(() => Gui.Field<ComboBox>(window ?? form, "showCBbox").Items.Cast<DataRowView>().Select(r => (string)r.Row[0]).ToArray());
@@ -77,14 +85,14 @@ namespace epguides.Tests
 		{
 			Gui.Answering(() => Gui.Call(form, "sorthelp_Click", null, EventArgs.Empty), dialog =>
 			{
-				DataTable table = ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
+				DataTable table = ShowTable(dialog);
 				table.Rows[0][0] = "Cancelled";
 				dialog.DialogResult = DialogResult.Cancel;
 			});
 			Assert.Equal(new[] { "Alpha" }, SeriesNames());
 			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
 			{
-				DataTable table = ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
+				DataTable table = ShowTable(dialog);
 				table.Rows[0][0] = "Renamed";
 				table.Rows.Add("Beta", "http://epguides.com/beta/");
 				dialog.DialogResult = DialogResult.OK;
@@ -102,7 +110,7 @@ namespace epguides.Tests
 			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
 			{
 				editor = dialog;
-				table = ((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table;
+				table = ShowTable(dialog);
 				table.Rows.Add("Beta");
 				Gui.Later(() => Click(dialog, "okButton"));
 			}, message =>
@@ -125,7 +133,7 @@ namespace epguides.Tests
 		{
 			Gui.Answering(() => Gui.Call(form, "menu_manageshowlist_Click", null, EventArgs.Empty), dialog =>
 			{
-				((DataView)Gui.Field<DataGridView>(dialog, "showsGrid").DataSource).Table.Rows[0].Delete();
+				ShowTable(dialog).Rows[0].Delete();
 				Click(dialog, "okButton");
 			});
 			Assert.Empty(SeriesNames());
