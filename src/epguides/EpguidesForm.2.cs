@@ -1108,6 +1108,7 @@ namespace epguides {
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(764, 471);
+			this.Controls.Add(this.traytobtn);
 			this.Controls.Add(this.Maintabs);
 			this.Controls.Add(this.statusbar);
 			this.Controls.Add(this.mainMenu1);

@@ -22,6 +22,9 @@ namespace epguides
 		System.Drawing.Color Today_Color = clr_Today;
 		System.Drawing.Color Last_Color = Color.Green;
 		System.Drawing.Color Tomorrow_Color = Color.OrangeRed;
+		/// <summary>
+		/// Guides in memory by cache file; shared with the resync thread, so every use locks it.
+		/// </summary>
 		Dictionary<string, string> cache = new Dictionary<string, string>();
 
 		LoadForm load_form;
@@ -120,6 +123,9 @@ namespace epguides
 			{
 				return;
 			}
+			// A row with no name or URL has no guide to show.
+			if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+				return;
 			string name = (string)drv.Row[StringTable.GetString35()];
 			string show_name = (string)drv.Row[StringTable.GetString32()];
 			string cacheFile = generateCacheFilename(name);
@@ -129,7 +135,8 @@ namespace epguides
 				// the in-memory cache, and removing only the memory entry would reload the old
 				// file.
 				File.Delete(cacheFile);
-				cache.Remove(cacheFile);
+				lock (cache)
+					cache.Remove(cacheFile);
 				sprogress.Text = string.Format(StringTable.GetString190(), show_name);
 				// Lets the status text paint before the download blocks the UI thread.
 				Application.DoEvents();
@@ -143,9 +150,9 @@ namespace epguides
 				ListViewItem item = new ListViewItem(new string[4] { ep.number, ep.season_episode, ep.airtime, ep.name });
 				item.SubItems[2].Tag = ep.AirTime;
 				item.Tag = ep;
-				// Everything from tomorrow onward is highlighted, not just today's episodes.
-				if (ep.AirTime >= TomorrowEpisodesToday)
-					item.ForeColor = clr_Today;
+				// Everything from today onward is highlighted, not just today's episodes.
+				if (ep.AirTime >= DateTimeToday())
+					item.ForeColor = Today_Color;
 				episodes_list.Items.Add(item);
 				item.SubItems[2].Tag = ep.AirTime;
 			}
@@ -228,35 +235,36 @@ namespace epguides
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				if (cache.ContainsKey(cacheFile))
-				{
-					results = cache[cacheFile];
-				}
-				else if (!File.Exists(cacheFile))//if it doesn't exist
-				{
-					sprogress.Text = StringTable.GetString198() + url;
-					Application.DoEvents();
-					results = cacheShow(url, cacheFile);
-					// A concurrent call may already have added this key, and Add would throw on a
-					// duplicate.
-					if (!cache.ContainsKey(cacheFile)) //update cache
+				lock (cache)
+					if (cache.ContainsKey(cacheFile))
 					{
-						cache.Add(cacheFile, results);
+						results = cache[cacheFile];
 					}
-					sprogress.Text = StringTable.GetString199() + url;
-				}
-				else //get cacheFile
-				{
-					using (StreamReader inputStream = new StreamReader(cacheFile, Encoding.Unicode))
+					else if (!File.Exists(cacheFile))//if it doesn't exist
 					{
-						results = inputStream.ReadToEnd();
-						inputStream.Close();
+						sprogress.Text = StringTable.GetString198() + url;
+						Application.DoEvents();
+						results = cacheShow(url, cacheFile);
+						// A concurrent call may already have added this key, and Add would throw on a
+						// duplicate.
+						if (!cache.ContainsKey(cacheFile)) //update cache
+						{
+							cache.Add(cacheFile, results);
+						}
+						sprogress.Text = StringTable.GetString199() + url;
 					}
-					if (!cache.ContainsKey(cacheFile)) //update cache
+					else //get cacheFile
 					{
-						cache.Add(cacheFile, results);
+						using (StreamReader inputStream = new StreamReader(cacheFile, Encoding.Unicode))
+						{
+							results = inputStream.ReadToEnd();
+							inputStream.Close();
+						}
+						if (!cache.ContainsKey(cacheFile)) //update cache
+						{
+							cache.Add(cacheFile, results);
+						}
 					}
-				}
 			}
 			catch (WebException)
 			{
@@ -409,10 +417,10 @@ namespace epguides
 
 			try
 			{
-				// A missing key or value throws, which hides the button; it is shown only when the
-				// value matches exactly.
+				// A missing key throws and a missing value reads as empty; either hides the button,
+				// which is shown only when the value matches exactly.
 				RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(StringTable.GetString209());
-				if (key.GetValue(StringTable.GetString210()).ToString() == StringTable.GetString211())
+				if (Convert.ToString(key.GetValue(StringTable.GetString210())) == StringTable.GetString211())
 					srcsort.Visible = true;
 				else
 					srcsort.Visible = false;
@@ -599,6 +607,9 @@ namespace epguides
 				Thread.Sleep(10000);//wait 10s before downloading.
 				for (int i = 0; i < dt.Tables[0].Rows.Count; i++)
 				{
+					// A row with no URL has nothing to resync.
+					if (dt.Tables[0].Rows[i][StringTable.GetString35()] == DBNull.Value)
+						continue;
 					string surl = (string)dt.Tables[0].Rows[i][StringTable.GetString35()];
 					string cacheFile = generateCacheFilename(surl);
 					FileInfo info = new FileInfo(cacheFile);
@@ -631,12 +642,13 @@ namespace epguides
 							{
 								File.Delete(cacheFile);
 								File.Move(tempCacheFile, cacheFile);
-								if (cache.ContainsKey(cacheFile)) //update cache
-								{
-									// Dropping the memory entry makes the next getListData read
-									// the new file.
-									cache.Remove(cacheFile);
-								}
+								lock (cache)
+									if (cache.ContainsKey(cacheFile)) //update cache
+									{
+										// Dropping the memory entry makes the next getListData read
+										// the new file.
+										cache.Remove(cacheFile);
+									}
 								success = true;
 							}
 							catch (ThreadAbortException) { return; }
@@ -783,8 +795,7 @@ namespace epguides
 		}
 
 		/// <summary>
-		/// Midnight at the start of tomorrow; this is also the start of the range used for
-		/// highlighting in weekGetButton_Click.
+		/// Midnight at the start of tomorrow.
 		/// </summary>
 		private DateTime TomorrowEpisodesToday
 		{
@@ -1006,9 +1017,13 @@ namespace epguides
 			{
 				this.Cursor = Cursors.WaitCursor;
 				weeklist.Items.Clear();
-				cache.Clear();
+				lock (cache)
+					cache.Clear();
 				foreach (DataRowView drv in showCBbox.Items)
 				{
+					// Rows with no name or URL are skipped, as in the week list.
+					if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+						continue;
 					string name = (string)drv.Row[StringTable.GetString32()];
 					string url = (string)drv.Row[StringTable.GetString35()];
 					File.Delete(generateCacheFilename(url));
@@ -1051,7 +1066,8 @@ namespace epguides
 
 		/// <summary>
 		/// Manual update check from the menu. Unlike the background check it also reports when no
-		/// newer version exists; an unparsable reply is read as 0 and gives that message too.
+		/// newer version exists, and when the check fails; an unparsable reply is read as 0 and
+		/// gives the no-newer-version message.
 		/// </summary>
 		private void checkforupdatesDoWork(object sender, EventArgs e)
 		{
@@ -1071,8 +1087,9 @@ namespace epguides
 					MessageBox.Show(this, StringTable.GetString229(), StringTable.GetString230());
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message, "Check for updates", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -1159,6 +1176,9 @@ namespace epguides
 
 			foreach (DataRowView drv in showCBbox.Items)
 			{
+				// Rows with no name or URL are skipped, as in the week list.
+				if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+					continue;
 				string show_name = (string)drv.Row[StringTable.GetString32()];
 				string url = (string)drv.Row[StringTable.GetString35()];
 				string cacheFile = generateCacheFilename(url);
@@ -1229,8 +1249,9 @@ namespace epguides
 			}
 			else if (Maintabs.SelectedTab == weektab)
 			{
-				// Throws if no show is selected on that tab; exporttextbtn_Click catches only
-				// ApplicationException.
+				// With no show, or one with no name, selected there is nothing to name the export after.
+				if (showCBbox.SelectedItem == null || ((DataRowView)showCBbox.SelectedItem).Row[StringTable.GetString32()] == DBNull.Value)
+					throw new ApplicationException("Select a series to export.");
 				string showname = (string)((DataRowView)showCBbox.SelectedItem).Row[StringTable.GetString32()];
 				title = StringTable.GetString233() + showname;
 				showShowNameCol = false;
@@ -1319,6 +1340,10 @@ namespace epguides
 			{
 				MessageBox.Show(this, ex.Message, StringTable.GetString262(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
+			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+			{
+				MessageBox.Show(this, ex.Message, "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void notifyIcon1_DoubleClick(object sender, EventArgs e)
@@ -1368,6 +1393,9 @@ namespace epguides
 			nextlist_list.Items.Clear();
 			foreach (DataRowView drv in showCBbox.Items)
 			{
+				// Rows with no name or URL are skipped, as in the week list.
+				if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+					continue;
 				string show_name = (string)drv.Row[StringTable.GetString32()];
 				string url = (string)drv.Row[StringTable.GetString35()];
 				string cacheFile = generateCacheFilename(url);
@@ -1417,6 +1445,9 @@ namespace epguides
 			plain_text_showinfo.Items.Clear();
 			foreach (DataRowView drv in showCBbox.Items)
 			{
+				// Rows with no name or URL are skipped, as in the week list.
+				if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+					continue;
 				// The Unix epoch is the lower limit, so episodes dated earlier are never picked.
 				DateTime first_date = new DateTime(1970, 01, 01);
 				string show_name = (string)drv.Row[StringTable.GetString32()];

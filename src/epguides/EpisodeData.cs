@@ -91,7 +91,7 @@ namespace epguides
             // All culture-specific parsing in this class uses this fixed culture.
             cultureInfo = new CultureInfo(StringTable.GetString177());
             offset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now).Hours;
-            if (offset > 0)
+            if (offset >= 0)
             {
                 offset = (offset * -1)
                     - 5;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,10 +65,20 @@ namespace epguides.Tests
 		public void ResyncAllDownloadsEverySeries()
 		{
 			form = Gui.Open();
+			// A row with no URL is passed over by every list, here and below.
+			Gui.Run(() => Gui.Field<DataSet>(form, "dt").Tables[0].Rows.Add("No URL", DBNull.Value));
 			Gui.Run(() => Gui.Call(form, "refreshAllMenuItem_Click", null, EventArgs.Empty));
 			string[] names = Gui.Names(Gui.Field<ListView>(form, "weeklist"));
 			Array.Sort(names);
 			Assert.Equal(new[] { "Fresh A", "Fresh B" }, names);
+			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
+			Assert.Equal(2, Gui.Names(Gui.Field<ListView>(form, "allweeklist")).Length);
+			Gui.Run(() => Gui.Call(form, "nlButton_Click", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "lastEpisodesButton_Click", null, EventArgs.Empty));
+			Assert.Equal(2, Gui.Names(Gui.Field<ListView>(form, "plain_text_showinfo")).Length);
+			Gui.Select(form, "weektab");
+			Gui.Run(() => Gui.Field<ComboBox>(form, "showCBbox").SelectedIndex = 2);
+			Assert.Empty(Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
 		}
 
 		[Fact]

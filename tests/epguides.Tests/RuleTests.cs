@@ -45,8 +45,12 @@ namespace epguides.Tests
 			{
 				EpisodeData.useTimeZone = false;
 				Assert.Equal(new DateTime(2004, 9, 22, 0, 0, 1), new EpisodeData("x", "1", "22 Sep 04", "s").AirTime);
+				// 21:00 at UTC-5, in local time whole hours; at UTC that is 02:00 the next day. The
+				// offset is worked out again, as at a start, since a window with the setting off zeroes it.
+				typeof(EpisodeData).TypeInitializer.Invoke(null, null);
 				EpisodeData.useTimeZone = true;
-				Assert.Equal(new DateTime(2004, 9, 22, 21, 0, 0).AddHours(-EpisodeData.offset), new EpisodeData("x", "1", "22 Sep 04", "s").AirTime);
+				int local = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now).Hours;
+				Assert.Equal(new DateTime(2004, 9, 22, 21, 0, 0).AddHours(local + 5), new EpisodeData("x", "1", "22 Sep 04", "s").AirTime);
 				EpisodeData.useTimeZone = false;
 				EpisodeData unusable = new EpisodeData("x", "1", "no date at all", "s");
 				Assert.Equal(string.Empty, unusable.airtime);
