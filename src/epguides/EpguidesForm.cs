@@ -124,7 +124,7 @@ namespace epguides
 				return;
 			}
 			// A row with no name or URL has no guide to show.
-			if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+			if (!hasNameAndUrl(drv))
 				return;
 			string name = (string)drv.Row[StringTable.GetString35()];
 			string show_name = (string)drv.Row[StringTable.GetString32()];
@@ -677,6 +677,14 @@ namespace epguides
 			return str;
 		}
 
+		/// <summary>
+		/// False for a show list row with no name or no URL, such as a half-entered show.
+		/// </summary>
+		private static bool hasNameAndUrl(DataRowView drv)
+		{
+			return drv.Row[StringTable.GetString32()] != DBNull.Value && drv.Row[StringTable.GetString35()] != DBNull.Value;
+		}
+
 		#endregion
 		/// <summary>
 		/// Returns midnight of the Sunday on or before date; weeks run Sunday to Saturday. A
@@ -845,7 +853,7 @@ namespace epguides
 				foreach (DataRowView drv in showCBbox.Items)
 				{
 					// Rows with no name or URL, for example a half-entered show, are skipped.
-					if (drv.Row[StringTable.GetString32()] != DBNull.Value && drv.Row[StringTable.GetString35()] != DBNull.Value)
+					if (hasNameAndUrl(drv))
 					{
 						string show_name = (string)drv.Row[StringTable.GetString32()];
 						string url = (string)drv.Row[StringTable.GetString35()];
@@ -1022,7 +1030,7 @@ namespace epguides
 				foreach (DataRowView drv in showCBbox.Items)
 				{
 					// Rows with no name or URL are skipped, as in the week list.
-					if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+					if (!hasNameAndUrl(drv))
 						continue;
 					string name = (string)drv.Row[StringTable.GetString32()];
 					string url = (string)drv.Row[StringTable.GetString35()];
@@ -1177,7 +1185,7 @@ namespace epguides
 			foreach (DataRowView drv in showCBbox.Items)
 			{
 				// Rows with no name or URL are skipped, as in the week list.
-				if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+				if (!hasNameAndUrl(drv))
 					continue;
 				string show_name = (string)drv.Row[StringTable.GetString32()];
 				string url = (string)drv.Row[StringTable.GetString35()];
@@ -1394,7 +1402,7 @@ namespace epguides
 			foreach (DataRowView drv in showCBbox.Items)
 			{
 				// Rows with no name or URL are skipped, as in the week list.
-				if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+				if (!hasNameAndUrl(drv))
 					continue;
 				string show_name = (string)drv.Row[StringTable.GetString32()];
 				string url = (string)drv.Row[StringTable.GetString35()];
@@ -1446,7 +1454,7 @@ namespace epguides
 			foreach (DataRowView drv in showCBbox.Items)
 			{
 				// Rows with no name or URL are skipped, as in the week list.
-				if (drv.Row[StringTable.GetString32()] == DBNull.Value || drv.Row[StringTable.GetString35()] == DBNull.Value)
+				if (!hasNameAndUrl(drv))
 					continue;
 				// The Unix epoch is the lower limit, so episodes dated earlier are never picked.
 				DateTime first_date = new DateTime(1970, 01, 01);
