@@ -899,7 +899,7 @@ namespace epguides {
 			this.editfindMenu.Name = StringTable.GetString341();
 			this.editfindMenu.Size = new System.Drawing.Size(177, 22);
 			this.editfindMenu.Text = StringTable.GetString342();
-			this.editfindMenu.Click += new System.EventHandler(this.CommonFontContext_Click);
+			this.editfindMenu.Click += new System.EventHandler(this.editfindMenu_Click);
 			// 
 			// editnextfindmenu
 			// 
@@ -907,7 +907,7 @@ namespace epguides {
 			this.editnextfindmenu.ShortcutKeys = System.Windows.Forms.Keys.F3;
 			this.editnextfindmenu.Size = new System.Drawing.Size(177, 22);
 			this.editnextfindmenu.Text = StringTable.GetString344();
-			this.editnextfindmenu.Click += new System.EventHandler(this.FindNextContext);
+			this.editnextfindmenu.Click += new System.EventHandler(this.editnextfindmenu_Click);
 			// 
 			// toolStripSeparator4
 			// 

@@ -17,7 +17,7 @@ namespace epguides
 		private System.Data.DataSet dt;
 		private bool plainTextHidden;
 		private int statusIndex;
-		private KeywordMatcher addContext;
+		private KeywordMatcher lastSearch;
 		/// <summary>
 		/// Starts true so the first page load in the about browser is allowed; after that every
 		/// navigation goes to the outside browser.

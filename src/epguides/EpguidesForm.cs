@@ -1499,59 +1499,58 @@ namespace epguides
 
 
 		/// <summary>
-		/// Starts a new search on the current tab's list; a blank entry cancels. Score -1 makes the
+		/// Starts a new search on the current tab's list; a blank entry cancels. LastIndex -1 makes the
 		/// search begin at item 0.
 		/// </summary>
-		private void CommonFontContext_Click(object sender, EventArgs e)
+		private void editfindMenu_Click(object sender, EventArgs e)
 		{
-			ListView whichContext = null;
+			ListView list = null;
 			if (Maintabs.SelectedTab == mainTab)
-				whichContext = weeklist;
+				list = weeklist;
 			else if (Maintabs.SelectedTab == weektab)
-				whichContext = episodes_list;
+				list = episodes_list;
 			else if (Maintabs.SelectedTab == allweekTab)
-				whichContext = allweeklist;
+				list = allweeklist;
 			else if (Maintabs.SelectedTab == nlTab)
-				whichContext = nextlist_list;
+				list = nextlist_list;
 			else
 				return;
 
 			string initValue = string.Empty;
-			if (addContext != null)
-				initValue = addContext.Title;
+			if (lastSearch != null)
+				initValue = lastSearch.Text;
 			string input = InputForm.ShowInputForm(StringTable.GetString263(), StringTable.GetString264(), initValue);
 			if (input == string.Empty)
 				return;
-			KeywordMatcher context = new KeywordMatcher(input, whichContext);
-			addContext = context;
-			addContext.Score = -1;
-			FindNextContext(sender, e);
+			lastSearch = new KeywordMatcher(input, list);
+			lastSearch.LastIndex = -1;
+			editnextfindmenu_Click(sender, e);
 		}
 
 		/// <summary>
 		/// Continues the search after the last match. With no search yet, it starts one instead.
 		/// </summary>
-		private void FindNextContext(object sender, EventArgs e)
+		private void editnextfindmenu_Click(object sender, EventArgs e)
 		{
-			if (addContext == null)
+			if (lastSearch == null)
 			{
-				CommonFontContext_Click(sender, e);
+				editfindMenu_Click(sender, e);
 				return;
 			}
-			ListView whichContext = null;
+			ListView list = null;
 			if (Maintabs.SelectedTab == mainTab)
-				whichContext = weeklist;
+				list = weeklist;
 			else if (Maintabs.SelectedTab == weektab)
-				whichContext = episodes_list;
+				list = episodes_list;
 			else if (Maintabs.SelectedTab == allweekTab)
-				whichContext = allweeklist;
+				list = allweeklist;
 			else if (Maintabs.SelectedTab == nlTab)
-				whichContext = nextlist_list;
+				list = nextlist_list;
 			else
 				return;
 
 			// A search belongs to the list it began on; switching tabs needs a new search.
-			if ((object)addContext.Listing != (object)whichContext)
+			if (lastSearch.List != list)
 			{
 				MessageBox.Show(StringTable.GetString265());
 				return;
@@ -1561,15 +1560,15 @@ namespace epguides
 				this.Cursor = Cursors.WaitCursor;
 				Application.DoEvents();
 				// Each hit is painted light blue and stays painted on later searches.
-				for (int i = addContext.Score + 1; i < addContext.Listing.Items.Count; i++)
+				for (int i = lastSearch.LastIndex + 1; i < lastSearch.List.Items.Count; i++)
 				{
-					EpisodeData ep = (EpisodeData)addContext.Listing.Items[i].Tag;
-					if (addContext.Matches(ep.name))
+					EpisodeData ep = (EpisodeData)lastSearch.List.Items[i].Tag;
+					if (lastSearch.Matches(ep.name))
 					{
-						addContext.Score = i;
-						addContext.Listing.Items[i].BackColor = System.Drawing.Color.LightBlue;
-						addContext.Listing.Items[i].EnsureVisible();
-						addContext.IsMatched = true;
+						lastSearch.LastIndex = i;
+						lastSearch.List.Items[i].BackColor = System.Drawing.Color.LightBlue;
+						lastSearch.List.Items[i].EnsureVisible();
+						lastSearch.IsMatched = true;
 						return;
 					}
 				}
@@ -1580,7 +1579,7 @@ namespace epguides
 			}
 			// Reached only when nothing more was found: one message when earlier hits exist,
 			// another when there were none.
-			if (addContext.IsMatched)
+			if (lastSearch.IsMatched)
 			{
 				MessageBox.Show(StringTable.GetString266());
 			}

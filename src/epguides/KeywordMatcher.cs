@@ -11,25 +11,25 @@ namespace epguides
 		/// <summary>
 		/// The text searched for.
 		/// </summary>
-		public string Title;
+		public string Text;
 		/// <summary>
 		/// Index of the last matched item; -1 before the first.
 		/// </summary>
-		public int Score;
+		public int LastIndex;
 		/// <summary>
 		/// The list the search runs on.
 		/// </summary>
-		public ListView Listing;
+		public ListView List;
 		/// <summary>
 		/// True once any item has matched.
 		/// </summary>
 		public bool IsMatched;
 
-		public KeywordMatcher(string title, ListView listing)
+		public KeywordMatcher(string text, ListView list)
 		{
-			Title = title;
-			Listing = listing;
-			Score = -1;
+			Text = text;
+			List = list;
+			LastIndex = -1;
 		}
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace epguides
 		/// </summary>
 		public bool Matches(string name)
 		{
-			return name != null && name.IndexOf(Title, StringComparison.CurrentCultureIgnoreCase) >= 0;
+			return name != null && name.IndexOf(Text, StringComparison.CurrentCultureIgnoreCase) >= 0;
 		}
 	}
 }

@@ -127,25 +127,25 @@ namespace epguides.Tests
 			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
 			Gui.Select(form, "allweekTab");
 			ListView list = List("allweeklist");
-			Gui.Answering(() => Gui.Call(form, "CommonFontContext_Click", null, EventArgs.Empty), dialog =>
+			Gui.Answering(() => Gui.Call(form, "editfindMenu_Click", null, EventArgs.Empty), dialog =>
 			{
 				dialog.Controls.OfType<TextBox>().Single().Text = "a TO";
 				dialog.DialogResult = DialogResult.OK;
 			});
 			Assert.Equal(Color.LightBlue, Gui.Run(() => list.Items[0].BackColor));
-			Gui.Run(() => Gui.Call(form, "FindNextContext", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "editnextfindmenu_Click", null, EventArgs.Empty));
 			Assert.Equal(Color.LightBlue, Gui.Run(() => list.Items[1].BackColor));
 			Assert.NotEqual(Color.LightBlue, Gui.Run(() => list.Items[2].BackColor));
 			// Past the last hit, and a search with no hit at all, each end with a message.
-			Assert.Single(Gui.Answering(() => Gui.Call(form, "FindNextContext", null, EventArgs.Empty), Gui.Dismiss));
-			Gui.Answering(() => Gui.Call(form, "CommonFontContext_Click", null, EventArgs.Empty), dialog =>
+			Assert.Single(Gui.Answering(() => Gui.Call(form, "editnextfindmenu_Click", null, EventArgs.Empty), Gui.Dismiss));
+			Gui.Answering(() => Gui.Call(form, "editfindMenu_Click", null, EventArgs.Empty), dialog =>
 			{
 				dialog.Controls.OfType<TextBox>().Single().Text = "nothing like it";
 				dialog.DialogResult = DialogResult.OK;
 			}, Gui.Dismiss);
 			// A search belongs to its list: Find Next on another tab only says so.
 			Gui.Select(form, "mainTab");
-			Assert.Single(Gui.Answering(() => Gui.Call(form, "FindNextContext", null, EventArgs.Empty), Gui.Dismiss));
+			Assert.Single(Gui.Answering(() => Gui.Call(form, "editnextfindmenu_Click", null, EventArgs.Empty), Gui.Dismiss));
 		}
 
 		[Fact]
