@@ -28,18 +28,18 @@ namespace epguides {
 			this.Maintabs = new System.Windows.Forms.TabControl();
 			this.mainTab = new System.Windows.Forms.TabPage();
 			this.srcsort = new System.Windows.Forms.Button();
-			this.exposesort = new System.Windows.Forms.Button();
-			this.Due2dur = new System.Windows.Forms.Button();
-			this.Due2srt = new System.Windows.Forms.Button();
+			this.thisWeekButton = new System.Windows.Forms.Button();
+			this.nextWeekButton = new System.Windows.Forms.Button();
+			this.previousWeekButton = new System.Windows.Forms.Button();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
 			this.button1 = new System.Windows.Forms.Button();
-			this.gb_sorthelp = new System.Windows.Forms.GroupBox();
-			this.sorthelp = new System.Windows.Forms.Button();
-			this.sorthelplab = new System.Windows.Forms.Label();
+			this.gb_showlist = new System.Windows.Forms.GroupBox();
+			this.showListButton = new System.Windows.Forms.Button();
+			this.showListLabel = new System.Windows.Forms.Label();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.weekIncrease = new System.Windows.Forms.Label();
-			this.weekDecrease = new System.Windows.Forms.Label();
-			this.weekCurrent = new System.Windows.Forms.Label();
+			this.tomorrowColorLabel = new System.Windows.Forms.Label();
+			this.lastColorLabel = new System.Windows.Forms.Label();
+			this.todayColorLabel = new System.Windows.Forms.Label();
 			this.weekbox = new System.Windows.Forms.DateTimePicker();
 			this.todayslistlabel = new System.Windows.Forms.Label();
 			this.weeklist = new System.Windows.Forms.ListView();
@@ -85,9 +85,9 @@ namespace epguides {
 			this.paypalPic = new System.Windows.Forms.PictureBox();
 			this.mainMenu1 = new System.Windows.Forms.MenuStrip();
 			this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
-			this.exportshowslisttoolstripmenuitem = new System.Windows.Forms.ToolStripMenuItem();
+			this.manageShowListMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
-			this.urlAddMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.exportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.menu_closetray = new System.Windows.Forms.ToolStripMenuItem();
 			this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,7 +98,7 @@ namespace epguides {
 			this.menu_addseries = new System.Windows.Forms.ToolStripMenuItem();
 			this.refreshAllMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-			this.menu_preferencesa = new System.Windows.Forms.ToolStripMenuItem();
+			this.menu_preferences = new System.Windows.Forms.ToolStripMenuItem();
 			this.helpMenu = new System.Windows.Forms.ToolStripMenuItem();
 			this.goToHomePageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
@@ -124,7 +124,7 @@ namespace epguides {
 			this.Maintabs.SuspendLayout();
 			this.mainTab.SuspendLayout();
 			this.groupBox3.SuspendLayout();
-			this.gb_sorthelp.SuspendLayout();
+			this.gb_showlist.SuspendLayout();
 			this.groupBox1.SuspendLayout();
 			this.weektab.SuspendLayout();
 			this.allweekTab.SuspendLayout();
@@ -223,11 +223,11 @@ namespace epguides {
 			// mainTab
 			// 
 			this.mainTab.Controls.Add(this.srcsort);
-			this.mainTab.Controls.Add(this.exposesort);
-			this.mainTab.Controls.Add(this.Due2dur);
-			this.mainTab.Controls.Add(this.Due2srt);
+			this.mainTab.Controls.Add(this.thisWeekButton);
+			this.mainTab.Controls.Add(this.nextWeekButton);
+			this.mainTab.Controls.Add(this.previousWeekButton);
 			this.mainTab.Controls.Add(this.groupBox3);
-			this.mainTab.Controls.Add(this.gb_sorthelp);
+			this.mainTab.Controls.Add(this.gb_showlist);
 			this.mainTab.Controls.Add(this.groupBox1);
 			this.mainTab.Controls.Add(this.weekbox);
 			this.mainTab.Controls.Add(this.todayslistlabel);
@@ -253,44 +253,44 @@ namespace epguides {
 			this.srcsort.UseVisualStyleBackColor = true;
 			this.srcsort.Click += new System.EventHandler(this.srcsort_Click);
 			// 
-			// exposesort
+			// thisWeekButton
 			// 
-			this.exposesort.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.exposesort.Location = new System.Drawing.Point(603, 6);
-			this.exposesort.Name = StringTable.GetString282();
-			this.exposesort.Size = new System.Drawing.Size(19, 24);
-			this.exposesort.TabIndex = 9;
-			this.exposesort.Text = StringTable.GetString283();
-			this.exposesort.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.tt.SetToolTip(this.exposesort, StringTable.GetString279());
-			this.exposesort.UseVisualStyleBackColor = true;
-			this.exposesort.Click += new System.EventHandler(this.weekCurrent_Click);
+			this.thisWeekButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.thisWeekButton.Location = new System.Drawing.Point(603, 6);
+			this.thisWeekButton.Name = StringTable.GetString282();
+			this.thisWeekButton.Size = new System.Drawing.Size(19, 24);
+			this.thisWeekButton.TabIndex = 9;
+			this.thisWeekButton.Text = StringTable.GetString283();
+			this.thisWeekButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.tt.SetToolTip(this.thisWeekButton, StringTable.GetString279());
+			this.thisWeekButton.UseVisualStyleBackColor = true;
+			this.thisWeekButton.Click += new System.EventHandler(this.weekCurrent_Click);
 			// 
-			// Due2dur
+			// nextWeekButton
 			// 
-			this.Due2dur.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.Due2dur.Location = new System.Drawing.Point(571, 6);
-			this.Due2dur.Name = StringTable.GetString284();
-			this.Due2dur.Size = new System.Drawing.Size(19, 24);
-			this.Due2dur.TabIndex = 8;
-			this.Due2dur.Text = StringTable.GetString168();
-			this.Due2dur.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.tt.SetToolTip(this.Due2dur, StringTable.GetString285());
-			this.Due2dur.UseVisualStyleBackColor = true;
-			this.Due2dur.Click += new System.EventHandler(this.weekIncrease_Click);
+			this.nextWeekButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.nextWeekButton.Location = new System.Drawing.Point(571, 6);
+			this.nextWeekButton.Name = StringTable.GetString284();
+			this.nextWeekButton.Size = new System.Drawing.Size(19, 24);
+			this.nextWeekButton.TabIndex = 8;
+			this.nextWeekButton.Text = StringTable.GetString168();
+			this.nextWeekButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.tt.SetToolTip(this.nextWeekButton, StringTable.GetString285());
+			this.nextWeekButton.UseVisualStyleBackColor = true;
+			this.nextWeekButton.Click += new System.EventHandler(this.weekIncrease_Click);
 			// 
-			// Due2srt
+			// previousWeekButton
 			// 
-			this.Due2srt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.Due2srt.Location = new System.Drawing.Point(546, 6);
-			this.Due2srt.Name = StringTable.GetString286();
-			this.Due2srt.Size = new System.Drawing.Size(19, 24);
-			this.Due2srt.TabIndex = 7;
-			this.Due2srt.Text = StringTable.GetString165();
-			this.Due2srt.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.tt.SetToolTip(this.Due2srt, StringTable.GetString287());
-			this.Due2srt.UseVisualStyleBackColor = true;
-			this.Due2srt.Click += new System.EventHandler(this.weekDecrease_Click);
+			this.previousWeekButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.previousWeekButton.Location = new System.Drawing.Point(546, 6);
+			this.previousWeekButton.Name = StringTable.GetString286();
+			this.previousWeekButton.Size = new System.Drawing.Size(19, 24);
+			this.previousWeekButton.TabIndex = 7;
+			this.previousWeekButton.Text = StringTable.GetString165();
+			this.previousWeekButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.tt.SetToolTip(this.previousWeekButton, StringTable.GetString287());
+			this.previousWeekButton.UseVisualStyleBackColor = true;
+			this.previousWeekButton.Click += new System.EventHandler(this.weekDecrease_Click);
 			// 
 			// groupBox3
 			// 
@@ -316,46 +316,46 @@ namespace epguides {
 			this.button1.UseVisualStyleBackColor = false;
 			this.button1.Click += new System.EventHandler(this.paypalbutton_Click);
 			// 
-			// gb_sorthelp
+			// gb_showlist
 			// 
-			this.gb_sorthelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.gb_sorthelp.Controls.Add(this.sorthelp);
-			this.gb_sorthelp.Controls.Add(this.sorthelplab);
-			this.gb_sorthelp.Location = new System.Drawing.Point(629, 149);
-			this.gb_sorthelp.Name = StringTable.GetString121();
-			this.gb_sorthelp.Size = new System.Drawing.Size(101, 92);
-			this.gb_sorthelp.TabIndex = 5;
-			this.gb_sorthelp.TabStop = false;
-			this.gb_sorthelp.Text = StringTable.GetString83();
+			this.gb_showlist.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.gb_showlist.Controls.Add(this.showListButton);
+			this.gb_showlist.Controls.Add(this.showListLabel);
+			this.gb_showlist.Location = new System.Drawing.Point(629, 149);
+			this.gb_showlist.Name = StringTable.GetString121();
+			this.gb_showlist.Size = new System.Drawing.Size(101, 92);
+			this.gb_showlist.TabIndex = 5;
+			this.gb_showlist.TabStop = false;
+			this.gb_showlist.Text = StringTable.GetString83();
 			// 
-			// sorthelp
+			// showListButton
 			// 
-			this.sorthelp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.sorthelp.Image = Resources2.Banner();
-			this.sorthelp.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.sorthelp.Location = new System.Drawing.Point(43, 63);
-			this.sorthelp.Name = StringTable.GetString290();
-			this.sorthelp.Size = new System.Drawing.Size(52, 23);
-			this.sorthelp.TabIndex = 4;
-			this.sorthelp.Text = StringTable.GetString60();
-			this.sorthelp.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.sorthelp.UseVisualStyleBackColor = true;
-			this.sorthelp.Click += new System.EventHandler(this.sorthelp_Click);
+			this.showListButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.showListButton.Image = Resources2.Banner();
+			this.showListButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.showListButton.Location = new System.Drawing.Point(43, 63);
+			this.showListButton.Name = StringTable.GetString290();
+			this.showListButton.Size = new System.Drawing.Size(52, 23);
+			this.showListButton.TabIndex = 4;
+			this.showListButton.Text = StringTable.GetString60();
+			this.showListButton.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.showListButton.UseVisualStyleBackColor = true;
+			this.showListButton.Click += new System.EventHandler(this.showListButton_Click);
 			// 
-			// sorthelplab
+			// showListLabel
 			// 
-			this.sorthelplab.Location = new System.Drawing.Point(6, 21);
-			this.sorthelplab.Name = StringTable.GetString17();
-			this.sorthelplab.Size = new System.Drawing.Size(95, 39);
-			this.sorthelplab.TabIndex = 6;
-			this.sorthelplab.Text = StringTable.GetString291();
+			this.showListLabel.Location = new System.Drawing.Point(6, 21);
+			this.showListLabel.Name = StringTable.GetString17();
+			this.showListLabel.Size = new System.Drawing.Size(95, 39);
+			this.showListLabel.TabIndex = 6;
+			this.showListLabel.Text = StringTable.GetString291();
 			// 
 			// groupBox1
 			// 
 			this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.groupBox1.Controls.Add(this.weekIncrease);
-			this.groupBox1.Controls.Add(this.weekDecrease);
-			this.groupBox1.Controls.Add(this.weekCurrent);
+			this.groupBox1.Controls.Add(this.tomorrowColorLabel);
+			this.groupBox1.Controls.Add(this.lastColorLabel);
+			this.groupBox1.Controls.Add(this.todayColorLabel);
 			this.groupBox1.Location = new System.Drawing.Point(628, 47);
 			this.groupBox1.Name = StringTable.GetString111();
 			this.groupBox1.Size = new System.Drawing.Size(102, 96);
@@ -363,32 +363,32 @@ namespace epguides {
 			this.groupBox1.TabStop = false;
 			this.groupBox1.Text = StringTable.GetString292();
 			// 
-			// weekIncrease
+			// tomorrowColorLabel
 			// 
-			this.weekIncrease.AutoSize = true;
-			this.weekIncrease.Location = new System.Drawing.Point(11, 72);
-			this.weekIncrease.Name = StringTable.GetString293();
-			this.weekIncrease.Size = new System.Drawing.Size(54, 13);
-			this.weekIncrease.TabIndex = 2;
-			this.weekIncrease.Text = StringTable.GetString120();
+			this.tomorrowColorLabel.AutoSize = true;
+			this.tomorrowColorLabel.Location = new System.Drawing.Point(11, 72);
+			this.tomorrowColorLabel.Name = StringTable.GetString293();
+			this.tomorrowColorLabel.Size = new System.Drawing.Size(54, 13);
+			this.tomorrowColorLabel.TabIndex = 2;
+			this.tomorrowColorLabel.Text = StringTable.GetString120();
 			// 
-			// weekDecrease
+			// lastColorLabel
 			// 
-			this.weekDecrease.AutoSize = true;
-			this.weekDecrease.Location = new System.Drawing.Point(11, 48);
-			this.weekDecrease.Name = StringTable.GetString294();
-			this.weekDecrease.Size = new System.Drawing.Size(63, 13);
-			this.weekDecrease.TabIndex = 1;
-			this.weekDecrease.Text = StringTable.GetString295();
+			this.lastColorLabel.AutoSize = true;
+			this.lastColorLabel.Location = new System.Drawing.Point(11, 48);
+			this.lastColorLabel.Name = StringTable.GetString294();
+			this.lastColorLabel.Size = new System.Drawing.Size(63, 13);
+			this.lastColorLabel.TabIndex = 1;
+			this.lastColorLabel.Text = StringTable.GetString295();
 			// 
-			// weekCurrent
+			// todayColorLabel
 			// 
-			this.weekCurrent.AutoSize = true;
-			this.weekCurrent.Location = new System.Drawing.Point(9, 23);
-			this.weekCurrent.Name = StringTable.GetString296();
-			this.weekCurrent.Size = new System.Drawing.Size(37, 13);
-			this.weekCurrent.TabIndex = 0;
-			this.weekCurrent.Text = StringTable.GetString116();
+			this.todayColorLabel.AutoSize = true;
+			this.todayColorLabel.Location = new System.Drawing.Point(9, 23);
+			this.todayColorLabel.Name = StringTable.GetString296();
+			this.todayColorLabel.Size = new System.Drawing.Size(37, 13);
+			this.todayColorLabel.TabIndex = 0;
+			this.todayColorLabel.Text = StringTable.GetString116();
 			// 
 			// weekbox
 			// 
@@ -831,9 +831,9 @@ namespace epguides {
 			// fileMenu
 			// 
 			this.fileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.exportshowslisttoolstripmenuitem,
+            this.manageShowListMenuItem,
             this.toolStripSeparator9,
-            this.urlAddMenuItem,
+            this.exportMenuItem,
             this.toolStripSeparator2,
             this.menu_closetray,
             this.exitMenuItem});
@@ -841,24 +841,24 @@ namespace epguides {
 			this.fileMenu.Size = new System.Drawing.Size(37, 20);
 			this.fileMenu.Text = StringTable.GetString329();
 			// 
-			// exportshowslisttoolstripmenuitem
+			// manageShowListMenuItem
 			// 
-			this.exportshowslisttoolstripmenuitem.Name = StringTable.GetString330();
-			this.exportshowslisttoolstripmenuitem.Size = new System.Drawing.Size(186, 22);
-			this.exportshowslisttoolstripmenuitem.Text = StringTable.GetString331();
-			this.exportshowslisttoolstripmenuitem.Click += new System.EventHandler(this.menu_manageshowlist_Click);
+			this.manageShowListMenuItem.Name = StringTable.GetString330();
+			this.manageShowListMenuItem.Size = new System.Drawing.Size(186, 22);
+			this.manageShowListMenuItem.Text = StringTable.GetString331();
+			this.manageShowListMenuItem.Click += new System.EventHandler(this.menu_manageshowlist_Click);
 			// 
 			// toolStripSeparator9
 			// 
 			this.toolStripSeparator9.Name = StringTable.GetString332();
 			this.toolStripSeparator9.Size = new System.Drawing.Size(183, 6);
 			// 
-			// urlAddMenuItem
+			// exportMenuItem
 			// 
-			this.urlAddMenuItem.Name = StringTable.GetString333();
-			this.urlAddMenuItem.Size = new System.Drawing.Size(186, 22);
-			this.urlAddMenuItem.Text = StringTable.GetString334();
-			this.urlAddMenuItem.Click += new System.EventHandler(this.exporttextbtn_Click);
+			this.exportMenuItem.Name = StringTable.GetString333();
+			this.exportMenuItem.Size = new System.Drawing.Size(186, 22);
+			this.exportMenuItem.Text = StringTable.GetString334();
+			this.exportMenuItem.Click += new System.EventHandler(this.exportMenuItem_Click);
 			// 
 			// toolStripSeparator2
 			// 
@@ -889,7 +889,7 @@ namespace epguides {
             this.menu_addseries,
             this.refreshAllMenuItem,
             this.toolStripSeparator7,
-            this.menu_preferencesa});
+            this.menu_preferences});
 			this.editMenu.Name = StringTable.GetString339();
 			this.editMenu.Size = new System.Drawing.Size(39, 20);
 			this.editMenu.Text = StringTable.GetString340();
@@ -933,12 +933,12 @@ namespace epguides {
 			this.toolStripSeparator7.Name = StringTable.GetString350();
 			this.toolStripSeparator7.Size = new System.Drawing.Size(174, 6);
 			// 
-			// menu_preferencesa
+			// menu_preferences
 			// 
-			this.menu_preferencesa.Name = StringTable.GetString351();
-			this.menu_preferencesa.Size = new System.Drawing.Size(177, 22);
-			this.menu_preferencesa.Text = StringTable.GetString352();
-			this.menu_preferencesa.Click += new System.EventHandler(this.menu_preferences_Click);
+			this.menu_preferences.Name = StringTable.GetString351();
+			this.menu_preferences.Size = new System.Drawing.Size(177, 22);
+			this.menu_preferences.Text = StringTable.GetString352();
+			this.menu_preferences.Click += new System.EventHandler(this.menu_preferences_Click);
 			// 
 			// helpMenu
 			// 
@@ -1124,7 +1124,7 @@ namespace epguides {
 			this.mainTab.ResumeLayout(false);
 			this.mainTab.PerformLayout();
 			this.groupBox3.ResumeLayout(false);
-			this.gb_sorthelp.ResumeLayout(false);
+			this.gb_showlist.ResumeLayout(false);
 			this.groupBox1.ResumeLayout(false);
 			this.groupBox1.PerformLayout();
 			this.weektab.ResumeLayout(false);
@@ -1188,7 +1188,7 @@ namespace epguides {
 		/// </summary>
 		private System.Windows.Forms.WebBrowser geoBrowser;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-		private System.Windows.Forms.ToolStripMenuItem menu_preferencesa;
+		private System.Windows.Forms.ToolStripMenuItem menu_preferences;
 		private System.Windows.Forms.ColumnHeader BroadCastDate;
 		private System.Windows.Forms.ColumnHeader columnHeader8;
 		private System.Windows.Forms.TabPage aboutTab;
@@ -1197,13 +1197,13 @@ namespace epguides {
 		private System.Windows.Forms.Label aboutLabel;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.GroupBox groupBox1;
-		private System.Windows.Forms.Label weekDecrease;
-		private System.Windows.Forms.Label weekCurrent;
+		private System.Windows.Forms.Label lastColorLabel;
+		private System.Windows.Forms.Label todayColorLabel;
 		private System.Windows.Forms.Label aboutbuildlabel;
 		private System.Windows.Forms.StatusStrip statusbar;
 		private System.Windows.Forms.ToolStripStatusLabel sprogress;
 		private System.Windows.Forms.ColumnHeader epRow;
-		private System.Windows.Forms.ToolStripMenuItem urlAddMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem exportMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
 		private System.Windows.Forms.SaveFileDialog exportTextboxDialog;
 		private System.Windows.Forms.NotifyIcon traynotify;
@@ -1228,16 +1228,16 @@ namespace epguides {
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
 		private System.Windows.Forms.ToolStripStatusLabel spring;
 		private System.Windows.Forms.ToolStripStatusLabel paypallinklabel;
-		private System.Windows.Forms.Label weekIncrease;
+		private System.Windows.Forms.Label tomorrowColorLabel;
 		private System.Windows.Forms.ToolStripMenuItem checkForUpdatesToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
-		private System.Windows.Forms.GroupBox gb_sorthelp;
-		private System.Windows.Forms.Label sorthelplab;
+		private System.Windows.Forms.GroupBox gb_showlist;
+		private System.Windows.Forms.Label showListLabel;
 		private System.Windows.Forms.ToolStripStatusLabel archInfo;
-		private System.Windows.Forms.Button sorthelp;
+		private System.Windows.Forms.Button showListButton;
 		private System.Windows.Forms.Button paypalbutton;
 		private System.Windows.Forms.PictureBox paypalPic;
-		private System.Windows.Forms.ToolStripMenuItem exportshowslisttoolstripmenuitem;
+		private System.Windows.Forms.ToolStripMenuItem manageShowListMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
 		private System.Windows.Forms.TabPage plaintexttab;
 		private System.Windows.Forms.Label poweredbylab1;
@@ -1257,9 +1257,9 @@ namespace epguides {
 		private System.Windows.Forms.GroupBox groupBox3;
 		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.ToolStripMenuItem minilinkmenu;
-		private System.Windows.Forms.Button Due2dur;
-		private System.Windows.Forms.Button Due2srt;
-		private System.Windows.Forms.Button exposesort;
+		private System.Windows.Forms.Button nextWeekButton;
+		private System.Windows.Forms.Button previousWeekButton;
+		private System.Windows.Forms.Button thisWeekButton;
 		private System.Windows.Forms.Button srcsort;
 	}
 }

@@ -518,9 +518,9 @@ namespace epguides
 			else
 				UserPrefs.color_tomorrow = Tomorrow_Color.ToArgb();
 
-			weekDecrease.ForeColor = Last_Color;
-			weekCurrent.ForeColor = Today_Color;
-			weekIncrease.ForeColor = Tomorrow_Color;
+			lastColorLabel.ForeColor = Last_Color;
+			todayColorLabel.ForeColor = Today_Color;
+			tomorrowColorLabel.ForeColor = Tomorrow_Color;
 		}
 
 		private void ShowRandomStatus()
@@ -1336,7 +1336,7 @@ namespace epguides
 			return true;
 		}
 
-		private void exporttextbtn_Click(object sender, EventArgs e)
+		private void exportMenuItem_Click(object sender, EventArgs e)
 		{
 			string filepath = null;
 			try
@@ -1602,7 +1602,7 @@ namespace epguides
 
 		#region Helper Subroutines
 
-		private void sorthelp_Click(object sender, EventArgs e)
+		private void showListButton_Click(object sender, EventArgs e)
 		{
 			menu_manageshowlist_Click(sender, e);
 		}

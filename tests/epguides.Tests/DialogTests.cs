@@ -83,7 +83,7 @@ namespace epguides.Tests
 		[Fact]
 		public void ShowListEditsAreSavedOnOkAndUndoneOnCancel()
 		{
-			Gui.Answering(() => Gui.Call(form, "sorthelp_Click", null, EventArgs.Empty), dialog =>
+			Gui.Answering(() => Gui.Call(form, "showListButton_Click", null, EventArgs.Empty), dialog =>
 			{
 				DataTable table = ShowTable(dialog);
 				table.Rows[0][0] = "Cancelled";
@@ -195,7 +195,7 @@ namespace epguides.Tests
 			Preferences after = Gui.Field<Preferences>(form, "UserPrefs");
 			Assert.NotSame(before, after);
 			Assert.Equal(3, after.resyncdays);
-			Assert.Equal(System.Drawing.Color.Purple.ToArgb(), Gui.Run(() => Gui.Field<Label>(form, "weekCurrent").ForeColor.ToArgb()));
+			Assert.Equal(System.Drawing.Color.Purple.ToArgb(), Gui.Run(() => Gui.Field<Label>(form, "todayColorLabel").ForeColor.ToArgb()));
 			Gui.Run(() => form.Close());
 			Preferences saved = Preferences.Load(Preferences.filename);
 			Assert.True(saved.minimiseToTray);

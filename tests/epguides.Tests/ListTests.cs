@@ -114,11 +114,11 @@ namespace epguides.Tests
 			}
 			Gui.Select(form, "mainTab");
 			Gui.Run(() => Gui.Field<DateTimePicker>(form, "weekbox").Value = Today.AddDays(-60));
-			Assert.Single(Gui.Answering(() => Gui.Call(form, "exporttextbtn_Click", null, EventArgs.Empty), Gui.Dismiss));
+			Assert.Single(Gui.Answering(() => Gui.Call(form, "exportMenuItem_Click", null, EventArgs.Empty), Gui.Dismiss));
 			// With no series selected, the series tab's export says so too.
 			Gui.Select(form, "weektab");
 			Gui.Run(() => Gui.Field<ComboBox>(form, "showCBbox").SelectedIndex = -1);
-			Assert.Single(Gui.Answering(() => Gui.Call(form, "exporttextbtn_Click", null, EventArgs.Empty), Gui.Dismiss));
+			Assert.Single(Gui.Answering(() => Gui.Call(form, "exportMenuItem_Click", null, EventArgs.Empty), Gui.Dismiss));
 		}
 
 		[Fact]
