@@ -48,8 +48,8 @@ namespace epguides {
 			this.BroadCastDate = new System.Windows.Forms.ColumnHeader();
 			this.BroadCastRow = new System.Windows.Forms.ColumnHeader();
 			this.cTitle = new System.Windows.Forms.ColumnHeader();
-			this.weektab = new System.Windows.Forms.TabPage();
-			this.weekbrowser = new System.Windows.Forms.WebBrowser();
+			this.seriesTab = new System.Windows.Forms.TabPage();
+			this.seriesBrowser = new System.Windows.Forms.WebBrowser();
 			this.geoBrowser = new System.Windows.Forms.WebBrowser();
 			this.allweekTab = new System.Windows.Forms.TabPage();
 			this.label1 = new System.Windows.Forms.Label();
@@ -59,9 +59,9 @@ namespace epguides {
 			this.columnHeader8 = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader9 = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader10 = new System.Windows.Forms.ColumnHeader();
-			this.plaintexttab = new System.Windows.Forms.TabPage();
+			this.lastEpisodesTab = new System.Windows.Forms.TabPage();
 			this.poweredbylab1 = new System.Windows.Forms.Label();
-			this.plain_text_showinfo = new System.Windows.Forms.ListView();
+			this.lastEpisodes_list = new System.Windows.Forms.ListView();
 			this.columnHeader11 = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader12 = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader13 = new System.Windows.Forms.ColumnHeader();
@@ -126,9 +126,9 @@ namespace epguides {
 			this.groupBox3.SuspendLayout();
 			this.gb_showlist.SuspendLayout();
 			this.groupBox1.SuspendLayout();
-			this.weektab.SuspendLayout();
+			this.seriesTab.SuspendLayout();
 			this.allweekTab.SuspendLayout();
-			this.plaintexttab.SuspendLayout();
+			this.lastEpisodesTab.SuspendLayout();
 			this.nlTab.SuspendLayout();
 			this.aboutTab.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.paypalPic)).BeginInit();
@@ -146,7 +146,7 @@ namespace epguides {
 			this.get_btn.TabIndex = 1;
 			this.get_btn.Text = StringTable.GetString271();
 			this.get_btn.UseVisualStyleBackColor = true;
-			this.get_btn.Click += new System.EventHandler(this.weekGetButton_Click);
+			this.get_btn.Click += new System.EventHandler(this.get_btn_Click);
 			// 
 			// episodes_list
 			// 
@@ -207,9 +207,9 @@ namespace epguides {
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.Maintabs.Controls.Add(this.mainTab);
-			this.Maintabs.Controls.Add(this.weektab);
+			this.Maintabs.Controls.Add(this.seriesTab);
 			this.Maintabs.Controls.Add(this.allweekTab);
-			this.Maintabs.Controls.Add(this.plaintexttab);
+			this.Maintabs.Controls.Add(this.lastEpisodesTab);
 			this.Maintabs.Controls.Add(this.nlTab);
 			this.Maintabs.Controls.Add(this.aboutTab);
 			this.Maintabs.HotTrack = true;
@@ -239,7 +239,7 @@ namespace epguides {
 			this.mainTab.TabIndex = 0;
 			this.mainTab.Text = StringTable.GetString279();
 			this.mainTab.UseVisualStyleBackColor = true;
-			this.mainTab.Enter += new System.EventHandler(this.Maintabs_enter);
+			this.mainTab.Enter += new System.EventHandler(this.mainTab_Enter);
 			// 
 			// srcsort
 			// 
@@ -456,35 +456,35 @@ namespace epguides {
 			this.cTitle.Text = StringTable.GetString64();
 			this.cTitle.Width = 169;
 			// 
-			// weektab
+			// seriesTab
 			// 
-			this.weektab.Controls.Add(this.weekbrowser);
-			this.weektab.Controls.Add(this.geoBrowser);
-			this.weektab.Controls.Add(this.episodes_list);
-			this.weektab.Controls.Add(this.showCBbox);
-			this.weektab.Controls.Add(this.get_btn);
-			this.weektab.Location = new System.Drawing.Point(4, 22);
-			this.weektab.Name = StringTable.GetString303();
-			this.weektab.Padding = new System.Windows.Forms.Padding(3);
-			this.weektab.Size = new System.Drawing.Size(736, 392);
-			this.weektab.TabIndex = 1;
-			this.weektab.Text = StringTable.GetString304();
-			this.weektab.UseVisualStyleBackColor = true;
+			this.seriesTab.Controls.Add(this.seriesBrowser);
+			this.seriesTab.Controls.Add(this.geoBrowser);
+			this.seriesTab.Controls.Add(this.episodes_list);
+			this.seriesTab.Controls.Add(this.showCBbox);
+			this.seriesTab.Controls.Add(this.get_btn);
+			this.seriesTab.Location = new System.Drawing.Point(4, 22);
+			this.seriesTab.Name = StringTable.GetString303();
+			this.seriesTab.Padding = new System.Windows.Forms.Padding(3);
+			this.seriesTab.Size = new System.Drawing.Size(736, 392);
+			this.seriesTab.TabIndex = 1;
+			this.seriesTab.Text = StringTable.GetString304();
+			this.seriesTab.UseVisualStyleBackColor = true;
 			// 
-			// weekbrowser
+			// seriesBrowser
 			// 
-			this.weekbrowser.AllowWebBrowserDrop = false;
-			this.weekbrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.weekbrowser.IsWebBrowserContextMenuEnabled = false;
-			this.weekbrowser.Location = new System.Drawing.Point(400, 281);
-			this.weekbrowser.MinimumSize = new System.Drawing.Size(20, 20);
-			this.weekbrowser.Name = StringTable.GetString305();
-			this.weekbrowser.ScriptErrorsSuppressed = true;
-			this.weekbrowser.ScrollBarsEnabled = false;
-			this.weekbrowser.Size = new System.Drawing.Size(316, 105);
-			this.weekbrowser.TabIndex = 5;
-			this.weekbrowser.Url = new System.Uri(StringTable.GetString36(), System.UriKind.Relative);
-			this.weekbrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.weekbrowser_Navigating);
+			this.seriesBrowser.AllowWebBrowserDrop = false;
+			this.seriesBrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.seriesBrowser.IsWebBrowserContextMenuEnabled = false;
+			this.seriesBrowser.Location = new System.Drawing.Point(400, 281);
+			this.seriesBrowser.MinimumSize = new System.Drawing.Size(20, 20);
+			this.seriesBrowser.Name = StringTable.GetString305();
+			this.seriesBrowser.ScriptErrorsSuppressed = true;
+			this.seriesBrowser.ScrollBarsEnabled = false;
+			this.seriesBrowser.Size = new System.Drawing.Size(316, 105);
+			this.seriesBrowser.TabIndex = 5;
+			this.seriesBrowser.Url = new System.Uri(StringTable.GetString36(), System.UriKind.Relative);
+			this.seriesBrowser.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.seriesBrowser_Navigating);
 			// 
 			// geoBrowser
 			// 
@@ -513,7 +513,7 @@ namespace epguides {
 			this.allweekTab.TabIndex = 2;
 			this.allweekTab.Text = StringTable.GetString308();
 			this.allweekTab.UseVisualStyleBackColor = true;
-			this.allweekTab.Enter += new System.EventHandler(this.allweekGetButton_Click);
+			this.allweekTab.Enter += new System.EventHandler(this.allweekTab_Enter);
 			// 
 			// label1
 			// 
@@ -573,17 +573,17 @@ namespace epguides {
 			this.columnHeader10.Text = StringTable.GetString64();
 			this.columnHeader10.Width = 278;
 			// 
-			// plaintexttab
+			// lastEpisodesTab
 			// 
-			this.plaintexttab.Controls.Add(this.poweredbylab1);
-			this.plaintexttab.Controls.Add(this.plain_text_showinfo);
-			this.plaintexttab.Location = new System.Drawing.Point(4, 22);
-			this.plaintexttab.Name = StringTable.GetString311();
-			this.plaintexttab.Size = new System.Drawing.Size(736, 392);
-			this.plaintexttab.TabIndex = 5;
-			this.plaintexttab.Text = StringTable.GetString312();
-			this.plaintexttab.UseVisualStyleBackColor = true;
-			this.plaintexttab.Enter += new System.EventHandler(this.lastEpisodesButton_Click);
+			this.lastEpisodesTab.Controls.Add(this.poweredbylab1);
+			this.lastEpisodesTab.Controls.Add(this.lastEpisodes_list);
+			this.lastEpisodesTab.Location = new System.Drawing.Point(4, 22);
+			this.lastEpisodesTab.Name = StringTable.GetString311();
+			this.lastEpisodesTab.Size = new System.Drawing.Size(736, 392);
+			this.lastEpisodesTab.TabIndex = 5;
+			this.lastEpisodesTab.Text = StringTable.GetString312();
+			this.lastEpisodesTab.UseVisualStyleBackColor = true;
+			this.lastEpisodesTab.Enter += new System.EventHandler(this.lastEpisodesTab_Enter);
 			// 
 			// poweredbylab1
 			// 
@@ -594,31 +594,31 @@ namespace epguides {
 			this.poweredbylab1.TabIndex = 4;
 			this.poweredbylab1.Text = StringTable.GetString313();
 			// 
-			// plain_text_showinfo
+			// lastEpisodes_list
 			// 
-			this.plain_text_showinfo.Activation = System.Windows.Forms.ItemActivation.OneClick;
-			this.plain_text_showinfo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.lastEpisodes_list.Activation = System.Windows.Forms.ItemActivation.OneClick;
+			this.lastEpisodes_list.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.plain_text_showinfo.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+			this.lastEpisodes_list.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader11,
             this.columnHeader12,
             this.columnHeader13,
             this.columnHeader14,
             this.columnHeader15});
-			this.plain_text_showinfo.FullRowSelect = true;
-			this.plain_text_showinfo.HideSelection = false;
-			this.plain_text_showinfo.HotTracking = true;
-			this.plain_text_showinfo.HoverSelection = true;
-			this.plain_text_showinfo.Location = new System.Drawing.Point(19, 46);
-			this.plain_text_showinfo.MultiSelect = false;
-			this.plain_text_showinfo.Name = StringTable.GetString314();
-			this.plain_text_showinfo.Size = new System.Drawing.Size(699, 326);
-			this.plain_text_showinfo.TabIndex = 3;
-			this.plain_text_showinfo.UseCompatibleStateImageBehavior = false;
-			this.plain_text_showinfo.View = System.Windows.Forms.View.Details;
-			this.plain_text_showinfo.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.plain_text_showinfo_ColumnClick);
-			this.plain_text_showinfo.ItemActivate += new System.EventHandler(this.episodes_list_OnItemActivate);
+			this.lastEpisodes_list.FullRowSelect = true;
+			this.lastEpisodes_list.HideSelection = false;
+			this.lastEpisodes_list.HotTracking = true;
+			this.lastEpisodes_list.HoverSelection = true;
+			this.lastEpisodes_list.Location = new System.Drawing.Point(19, 46);
+			this.lastEpisodes_list.MultiSelect = false;
+			this.lastEpisodes_list.Name = StringTable.GetString314();
+			this.lastEpisodes_list.Size = new System.Drawing.Size(699, 326);
+			this.lastEpisodes_list.TabIndex = 3;
+			this.lastEpisodes_list.UseCompatibleStateImageBehavior = false;
+			this.lastEpisodes_list.View = System.Windows.Forms.View.Details;
+			this.lastEpisodes_list.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lastEpisodes_list_ColumnClick);
+			this.lastEpisodes_list.ItemActivate += new System.EventHandler(this.episodes_list_OnItemActivate);
 			// 
 			// columnHeader11
 			// 
@@ -653,7 +653,7 @@ namespace epguides {
 			this.nlTab.TabIndex = 4;
 			this.nlTab.Text = StringTable.GetString316();
 			this.nlTab.UseVisualStyleBackColor = true;
-			this.nlTab.Enter += new System.EventHandler(this.nlButton_Click);
+			this.nlTab.Enter += new System.EventHandler(this.nlTab_Enter);
 			// 
 			// label7
 			// 
@@ -1127,11 +1127,11 @@ namespace epguides {
 			this.gb_showlist.ResumeLayout(false);
 			this.groupBox1.ResumeLayout(false);
 			this.groupBox1.PerformLayout();
-			this.weektab.ResumeLayout(false);
+			this.seriesTab.ResumeLayout(false);
 			this.allweekTab.ResumeLayout(false);
 			this.allweekTab.PerformLayout();
-			this.plaintexttab.ResumeLayout(false);
-			this.plaintexttab.PerformLayout();
+			this.lastEpisodesTab.ResumeLayout(false);
+			this.lastEpisodesTab.PerformLayout();
 			this.nlTab.ResumeLayout(false);
 			this.nlTab.PerformLayout();
 			this.aboutTab.ResumeLayout(false);
@@ -1159,7 +1159,7 @@ namespace epguides {
 		/// order these tabs are added.
 		/// </summary>
 		private System.Windows.Forms.TabPage mainTab;
-		private System.Windows.Forms.TabPage weektab;
+		private System.Windows.Forms.TabPage seriesTab;
 		private System.Windows.Forms.ListView weeklist;
 		private System.Windows.Forms.ColumnHeader cName;
 		private System.Windows.Forms.ColumnHeader cNum;
@@ -1239,16 +1239,16 @@ namespace epguides {
 		private System.Windows.Forms.PictureBox paypalPic;
 		private System.Windows.Forms.ToolStripMenuItem manageShowListMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
-		private System.Windows.Forms.TabPage plaintexttab;
+		private System.Windows.Forms.TabPage lastEpisodesTab;
 		private System.Windows.Forms.Label poweredbylab1;
-		private System.Windows.Forms.ListView plain_text_showinfo;
+		private System.Windows.Forms.ListView lastEpisodes_list;
 		private System.Windows.Forms.ColumnHeader columnHeader11;
 		private System.Windows.Forms.ColumnHeader columnHeader12;
 		private System.Windows.Forms.ColumnHeader columnHeader13;
 		private System.Windows.Forms.ColumnHeader columnHeader14;
 		private System.Windows.Forms.ColumnHeader columnHeader15;
 		private System.Windows.Forms.WebBrowser aboutBrowser;
-		private System.Windows.Forms.WebBrowser weekbrowser;
+		private System.Windows.Forms.WebBrowser seriesBrowser;
 		/// <summary>
 		/// Set to 10,800,000 ms, which is three hours; each tick refreshes the lists, and any stale
 		/// cache is downloaded again then.

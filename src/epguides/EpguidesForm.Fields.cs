@@ -7,14 +7,14 @@ namespace epguides
 {
 	partial class EpguidesForm
 	{
-		private ListViewColumnSorter cm_listSorter;
-		private ListViewColumnSorter es_listSorter;
-		private ListViewColumnSorter cl_listSorter;
-		private ListViewColumnSorter si_listSorter;
-		private ListViewColumnSorter ww_listSorter;
-		private Thread download_ds;
+		private ListViewColumnSorter allweek_listSorter;
+		private ListViewColumnSorter nextlist_listSorter;
+		private ListViewColumnSorter lastEpisodes_listSorter;
+		private ListViewColumnSorter episodes_listSorter;
+		private ListViewColumnSorter week_listSorter;
+		private Thread resyncThread;
 		private Preferences UserPrefs;
-		private System.Data.DataSet dt;
+		private System.Data.DataSet showList;
 		private bool plainTextHidden;
 		private int statusIndex;
 		private KeywordMatcher lastSearch;
@@ -23,13 +23,13 @@ namespace epguides
 		/// navigation goes to the outside browser.
 		/// </summary>
 		private bool navout = true;
-		private bool weeknav = true;
+		private bool seriesNav = true;
 
 		private static Color clr_Today = Color.DodgerBlue;
 		/// <summary>
 		/// 23 h 59 m 59 s added to midnight gives the last second of a day.
 		/// </summary>
-		private static TimeSpan oneDayPlus = new TimeSpan(23, 59, 59);
+		private static TimeSpan lastSecondOfDay = new TimeSpan(23, 59, 59);
 		private delegate void UpdateCheckCallback(int what, object message);
 	}
 }

@@ -43,16 +43,16 @@ namespace epguides
 			InitializeComponent();
 			// Each list gets its own sorter so a column click on one list never changes the sort
 			// state of another.
-			cm_listSorter = new ListViewColumnSorter();
-			allweeklist.ListViewItemSorter = cm_listSorter;
-			es_listSorter = new ListViewColumnSorter();
-			nextlist_list.ListViewItemSorter = es_listSorter;
-			cl_listSorter = new ListViewColumnSorter();
-			plain_text_showinfo.ListViewItemSorter = cl_listSorter;
-			si_listSorter = new ListViewColumnSorter();
-			episodes_list.ListViewItemSorter = si_listSorter;
-			ww_listSorter = new ListViewColumnSorter();
-			weeklist.ListViewItemSorter = ww_listSorter;
+			allweek_listSorter = new ListViewColumnSorter();
+			allweeklist.ListViewItemSorter = allweek_listSorter;
+			nextlist_listSorter = new ListViewColumnSorter();
+			nextlist_list.ListViewItemSorter = nextlist_listSorter;
+			lastEpisodes_listSorter = new ListViewColumnSorter();
+			lastEpisodes_list.ListViewItemSorter = lastEpisodes_listSorter;
+			episodes_listSorter = new ListViewColumnSorter();
+			episodes_list.ListViewItemSorter = episodes_listSorter;
+			week_listSorter = new ListViewColumnSorter();
+			weeklist.ListViewItemSorter = week_listSorter;
 			aboutLabel.Text = StringTable.GetString0() + About.Version.ToString(StringTable.GetString1());
 
 			if (geoBrowser != null)
@@ -98,7 +98,7 @@ namespace epguides
 		/// from startup, the refresh timer and its own retry; with get_btn as sender it first drops
 		/// the disk and memory copies to force a fresh download.
 		/// </summary>
-		private void weekGetButton_Click(object sender, EventArgs e)
+		private void get_btn_Click(object sender, EventArgs e)
 		{
 
 			if (showCBbox.SelectedItem == null)
@@ -126,9 +126,9 @@ namespace epguides
 			// A row with no name or URL has no guide to show.
 			if (!hasNameAndUrl(drv))
 				return;
-			string name = (string)drv.Row[StringTable.GetString35()];
+			string url = (string)drv.Row[StringTable.GetString35()];
 			string show_name = (string)drv.Row[StringTable.GetString32()];
-			string cacheFile = generateCacheFilename(name);
+			string cacheFile = generateCacheFilename(url);
 			if (sender == get_btn)
 			{
 				// Both copies must go: removing only the file would still serve the old text from
@@ -143,9 +143,9 @@ namespace epguides
 			}
 
 			if (geoBrowser != null)
-				geoBrowser.Navigate(name + StringTable.GetString191());
+				geoBrowser.Navigate(url + StringTable.GetString191());
 
-			foreach (EpisodeData ep in SeriesDecode.getEpisodes(getListData(name, cacheFile), show_name))
+			foreach (EpisodeData ep in SeriesDecode.getEpisodes(getListData(url, cacheFile), show_name))
 			{
 				ListViewItem item = new ListViewItem(new string[4] { ep.number, ep.season_episode, ep.airtime, ep.name });
 				item.SubItems[2].Tag = ep.AirTime;
@@ -166,7 +166,7 @@ namespace epguides
 				{
 					overwrite = false;
 					if (sender != null)
-						weekGetButton_Click(null, null);//try again but overwrite this time
+						get_btn_Click(null, null);//try again but overwrite this time
 				}
 			}
 
@@ -287,7 +287,7 @@ namespace epguides
 
 		/// <summary>
 		/// Startup order: prefs, show list, window placement, colours, week list, background
-		/// threads, then the selected tab. weekplaintext runs before the load form is closed so its
+		/// threads, then the selected tab. fillWeekList runs before the load form is closed so its
 		/// SetLoadMessage progress is still visible.
 		/// </summary>
 		private void Form1_Load(object sender, System.EventArgs e)
@@ -301,23 +301,23 @@ namespace epguides
 
 			try
 			{
-				dt = new System.Data.DataSet(StringTable.GetString25());
+				showList = new System.Data.DataSet(StringTable.GetString25());
 				try
 				{
 					// On a first run the show list file does not exist yet; it is created from the
 					// default contents and read again.
-					dt.ReadXml(Preferences.userpath + StringTable.GetString26());
+					showList.ReadXml(Preferences.userpath + StringTable.GetString26());
 				}
 				catch (FileNotFoundException)
 				{
 					StreamWriter newUrlds = File.CreateText(Preferences.userpath + StringTable.GetString26());
 					newUrlds.Write(Utilities.defaulturlds_contents);
 					newUrlds.Close();
-					dt.ReadXml(Preferences.userpath + StringTable.GetString26());
+					showList.ReadXml(Preferences.userpath + StringTable.GetString26());
 				}
 				if (UserPrefs.sortShows)
-					dt.Tables[0].DefaultView.Sort = StringTable.GetString56();
-				showCBbox.DataSource = dt.Tables[0];
+					showList.Tables[0].DefaultView.Sort = StringTable.GetString56();
+				showCBbox.DataSource = showList.Tables[0];
 				showCBbox.DisplayMember = StringTable.GetString32();
 			}
 			catch (Exception)
@@ -332,7 +332,7 @@ namespace epguides
 				// the default list.
 				try
 				{
-					dt.ReadXml(Preferences.userpath + StringTable.GetString26());
+					showList.ReadXml(Preferences.userpath + StringTable.GetString26());
 				}
 				catch
 				{
@@ -340,12 +340,12 @@ namespace epguides
 					StreamWriter newUrlds = File.CreateText(Preferences.userpath + StringTable.GetString26());
 					newUrlds.Write(Utilities.defaulturlds_contents);
 					newUrlds.Close();
-					dt.ReadXml(Preferences.userpath + StringTable.GetString26());
+					showList.ReadXml(Preferences.userpath + StringTable.GetString26());
 				}
 
 				if (UserPrefs.sortShows)
-					dt.Tables[0].DefaultView.Sort = StringTable.GetString56();
-				showCBbox.DataSource = dt.Tables[0];
+					showList.Tables[0].DefaultView.Sort = StringTable.GetString56();
+				showCBbox.DataSource = showList.Tables[0];
 				showCBbox.DisplayMember = StringTable.GetString32();
 			}
 
@@ -386,7 +386,7 @@ namespace epguides
 			}
 			catch { }
 			setColours();
-			weekplaintext(true);
+			fillWeekList(true);
 
 			DateTime weekStart = GetCurrentWeekStart();
 			DateTime weekEnd = GetCurrentWeekEnd();
@@ -400,18 +400,18 @@ namespace epguides
 				Thread check = new Thread(new ThreadStart(checkUpdates));
 				check.Start();
 			}
-			// The resync thread is kept in download_ds so Form1_FormClosed can abort it.
+			// The resync thread is kept so Form1_FormClosed can abort it.
 			if (Preferences.firstStart == false && UserPrefs.autoResync == true)
 			{
-				download_ds = new Thread(new ThreadStart(reloadAllShows));
-				download_ds.Start();
+				resyncThread = new Thread(new ThreadStart(reloadAllShows));
+				resyncThread.Start();
 			}
 			load_form.FadeClose();
-			weekGetButton_Click(null, null);
+			get_btn_Click(null, null);
 			if (Maintabs.SelectedTab == allweekTab)
-				allweekGetButton_Click(null, null);
+				allweekTab_Enter(null, null);
 			else if (Maintabs.SelectedTab == nlTab)
-				nlButton_Click(null, null);
+				nlTab_Enter(null, null);
 			SetLoadMessage(StringTable.GetString208());
 			load_form = null;
 
@@ -441,11 +441,10 @@ namespace epguides
 		{
 			if (!plainTextHidden)
 			{
-				// The browser of the currently selected tab is left alone; 1 and 5 are the index
-				// positions of weektab and aboutTab in Maintabs.
-				if (Maintabs.SelectedIndex != 1)
-					weekbrowser.Navigate(StringTable.GetString212());
-				if (Maintabs.SelectedIndex != 5)
+				// The browser of the currently selected tab is left alone.
+				if (Maintabs.SelectedTab != seriesTab)
+					seriesBrowser.Navigate(StringTable.GetString212());
+				if (Maintabs.SelectedTab != aboutTab)
 					aboutBrowser.Navigate(StringTable.GetString213());
 			}
 
@@ -463,13 +462,13 @@ namespace epguides
 						Maintabs.SelectedTab = mainTab;
 						break;
 					case 1:
-						Maintabs.SelectedTab = weektab;
+						Maintabs.SelectedTab = seriesTab;
 						break;
 					case 2:
 						Maintabs.SelectedTab = allweekTab;
 						break;
 					case 3:
-						Maintabs.SelectedTab = plaintexttab;
+						Maintabs.SelectedTab = lastEpisodesTab;
 						break;
 					case 4:
 						Maintabs.SelectedTab = nlTab;
@@ -531,7 +530,7 @@ namespace epguides
 				aboutbuildlabel.Visible = false;
 				sprogress.Text = StringTable.GetString215();
 				aboutBrowser.Visible = false;
-				weekbrowser.Visible = false;
+				seriesBrowser.Visible = false;
 				groupBox3.Visible = false;
 				paypallinklabel.Visible = false;
 				return;
@@ -605,12 +604,12 @@ namespace epguides
 			{
 				// The delay lets startup finish its own reads of the cache first.
 				Thread.Sleep(10000);//wait 10s before downloading.
-				for (int i = 0; i < dt.Tables[0].Rows.Count; i++)
+				for (int i = 0; i < showList.Tables[0].Rows.Count; i++)
 				{
 					// A row with no URL has nothing to resync.
-					if (dt.Tables[0].Rows[i][StringTable.GetString35()] == DBNull.Value)
+					if (showList.Tables[0].Rows[i][StringTable.GetString35()] == DBNull.Value)
 						continue;
-					string surl = (string)dt.Tables[0].Rows[i][StringTable.GetString35()];
+					string surl = (string)showList.Tables[0].Rows[i][StringTable.GetString35()];
 					string cacheFile = generateCacheFilename(surl);
 					FileInfo info = new FileInfo(cacheFile);
 					// A missing file reports a LastWriteTime far in the past, so it always counts
@@ -732,8 +731,8 @@ namespace epguides
 			else if (myDate.DayOfWeek == DayOfWeek.Friday)
 				myDate = myDate.AddDays(1);
 			myDate = myDate.Subtract(myDate.TimeOfDay);
-			// oneDayPlus is 23:59:59, not a full day, so the end stays inside Saturday.
-			myDate = myDate.Add(oneDayPlus);
+			// lastSecondOfDay is 23:59:59, not a full day, so the end stays inside Saturday.
+			myDate = myDate.Add(lastSecondOfDay);
 			return myDate;
 		}
 
@@ -794,7 +793,7 @@ namespace epguides
 
 		private bool IsDateTommorrow(DateTime dateToCheck)
 		{
-			DateTime dateStart = TomorrowEpisodesToday;
+			DateTime dateStart = DateTimeTomorrow;
 			DateTime dateEnd = DateTimeTommorrowEnd();
 			if (dateToCheck >= dateStart && dateToCheck <= dateEnd)
 				return true;
@@ -805,7 +804,7 @@ namespace epguides
 		/// <summary>
 		/// Midnight at the start of tomorrow.
 		/// </summary>
-		private DateTime TomorrowEpisodesToday
+		private DateTime DateTimeTomorrow
 		{
 			get
 			{
@@ -822,26 +821,26 @@ namespace epguides
 			return date;
 		}
 
-		private void weekplaintext(bool showProgress)
+		private void fillWeekList(bool showProgress)
 		{
-			weekplaintext(DateTime.Now, showProgress);
+			fillWeekList(DateTime.Now, showProgress);
 		}
 
-		private void weekplaintext()
+		private void fillWeekList()
 		{
-			weekplaintext(DateTime.Now, false);
+			fillWeekList(DateTime.Now, false);
 		}
 
-		private void weekplaintext(DateTime week)
+		private void fillWeekList(DateTime week)
 		{
-			weekplaintext(week, false);
+			fillWeekList(week, false);
 		}
 
 		/// <summary>
 		/// Rebuilds the week list from every show for the week that contains week, reading from
 		/// cache where possible. showProgress only matters while the load form is up.
 		/// </summary>
-		private void weekplaintext(DateTime week, bool showProgress)
+		private void fillWeekList(DateTime week, bool showProgress)
 		{
 			try
 			{
@@ -894,8 +893,8 @@ namespace epguides
 					// would sort as text.
 					item.SubItems[3].Tag = ep.AirTime;//ensure sorting is correct
 				}
-				ww_listSorter.SortColumn = 0;
-				ww_listSorter.Order = SortOrder.Ascending;
+				week_listSorter.SortColumn = 0;
+				week_listSorter.Order = SortOrder.Ascending;
 				weeklist.Sort();
 			}
 			finally
@@ -942,7 +941,7 @@ namespace epguides
 		/// Shared handler for all list column clicks: clicking the same column again flips the
 		/// order, a new column starts ascending.
 		/// </summary>
-		private void cwListEpisodesSortClick(ListViewColumnSorter l, ListView w, ColumnClickEventArgs e)
+		private void sortListColumnClick(ListViewColumnSorter l, ListView w, ColumnClickEventArgs e)
 		{
 			// Determine if clicked column is already the column that is being sorted.
 			if (e.Column == l.SortColumn)
@@ -966,25 +965,25 @@ namespace epguides
 
 		private void weeklist_ColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			cwListEpisodesSortClick(ww_listSorter, weeklist, e);
+			sortListColumnClick(week_listSorter, weeklist, e);
 		}
 		private void episodes_list_ColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			cwListEpisodesSortClick(si_listSorter, episodes_list, e);
+			sortListColumnClick(episodes_listSorter, episodes_list, e);
 		}
 		private void allweeklist_ColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			cwListEpisodesSortClick(cm_listSorter, allweeklist, e);
+			sortListColumnClick(allweek_listSorter, allweeklist, e);
 		}
 
-		private void plain_text_showinfo_ColumnClick(object sender, ColumnClickEventArgs e)
+		private void lastEpisodes_list_ColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			cwListEpisodesSortClick(cl_listSorter, plain_text_showinfo, e);
+			sortListColumnClick(lastEpisodes_listSorter, lastEpisodes_list, e);
 		}
 
 		private void nextlist_list_ColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			cwListEpisodesSortClick(es_listSorter, nextlist_list, e);
+			sortListColumnClick(nextlist_listSorter, nextlist_list, e);
 		}
 
 		#endregion
@@ -1036,7 +1035,7 @@ namespace epguides
 					string url = (string)drv.Row[StringTable.GetString35()];
 					File.Delete(generateCacheFilename(url));
 				}
-				weekplaintext(weekbox.Value);
+				fillWeekList(weekbox.Value);
 			}
 			finally
 			{
@@ -1049,10 +1048,10 @@ namespace epguides
 			AddSeries addSeries = new AddSeries();
 			addSeries.ShowDialog();
 			// The list is read again from disk because the dialog may have changed the file.
-			dt = new System.Data.DataSet(StringTable.GetString25());
-			dt.ReadXml(Preferences.userpath + StringTable.GetString26());
-			showCBbox.DataSource = dt.Tables[0];
-			weekplaintext();
+			showList = new System.Data.DataSet(StringTable.GetString25());
+			showList.ReadXml(Preferences.userpath + StringTable.GetString26());
+			showCBbox.DataSource = showList.Tables[0];
+			fillWeekList();
 		}
 
 		private void showCBbox_SelectedIndexChanged(object sender, EventArgs e)
@@ -1061,12 +1060,12 @@ namespace epguides
 			// during startup.
 			if (!showCBbox.Visible)
 				return;
-			weekGetButton_Click(sender, e);
+			get_btn_Click(sender, e);
 		}
 
 		private void weekbox_ValueChanged(object sender, EventArgs e)
 		{
-			weekplaintext(weekbox.Value);
+			fillWeekList(weekbox.Value);
 			DateTime weekStart = GetBeginingOfShowingDate(weekbox.Value);
 			DateTime weekEnd = GetEndingOfShowingDate(weekbox.Value);
 			todayslistlabel.Text = StringTable.GetString205() + weekStart.ToString(StringTable.GetString206()) + StringTable.GetString207() + weekEnd.ToString(StringTable.GetString206());
@@ -1144,8 +1143,8 @@ namespace epguides
 			{
 				// The resync thread is aborted so it does not keep the process alive; it catches
 				// ThreadAbortException and returns.
-				if (download_ds != null && download_ds.IsAlive)
-					download_ds.Abort();
+				if (resyncThread != null && resyncThread.IsAlive)
+					resyncThread.Abort();
 			}
 			catch { }
 		}
@@ -1168,14 +1167,14 @@ namespace epguides
 			Process.Start(About.Paypal_link);
 		}
 
-		private void Maintabs_enter(object sender, EventArgs e)
+		private void mainTab_Enter(object sender, EventArgs e)
 		{
 			ShowRandomStatus();
 			// Entering the main tab rebuilds the week list for the week picked in weekbox.
 			weekbox_ValueChanged(sender, e);
 		}
 
-		private void allweekGetButton_Click(object sender, EventArgs e)
+		private void allweekTab_Enter(object sender, EventArgs e)
 		{
 			ShowRandomStatus();
 			List<EpisodeData> list = new List<EpisodeData>();
@@ -1255,7 +1254,7 @@ namespace epguides
 				showShowNameCol = true;
 				list = weeklist;
 			}
-			else if (Maintabs.SelectedTab == weektab)
+			else if (Maintabs.SelectedTab == seriesTab)
 			{
 				// With no show, or one with no name, selected there is nothing to name the export after.
 				if (showCBbox.SelectedItem == null || ((DataRowView)showCBbox.SelectedItem).Row[StringTable.GetString32()] == DBNull.Value)
@@ -1394,7 +1393,7 @@ namespace epguides
 		/// Shows the first episode from today onward for each show, or a placeholder row when none
 		/// exists. This relies on getEpisodes returning episodes in date order.
 		/// </summary>
-		private void nlButton_Click(object sender, EventArgs e)
+		private void nlTab_Enter(object sender, EventArgs e)
 		{
 			ShowRandomStatus();
 			ArrayList list = new ArrayList();
@@ -1446,11 +1445,11 @@ namespace epguides
 		/// Shows for each show the latest named, dated episode that airs before the end of today,
 		/// or a placeholder when none exists.
 		/// </summary>
-		private void lastEpisodesButton_Click(object sender, EventArgs e)
+		private void lastEpisodesTab_Enter(object sender, EventArgs e)
 		{
 			ShowRandomStatus();
 			ArrayList list = new ArrayList();
-			plain_text_showinfo.Items.Clear();
+			lastEpisodes_list.Items.Clear();
 			foreach (DataRowView drv in showCBbox.Items)
 			{
 				// Rows with no name or URL are skipped, as in the week list.
@@ -1491,7 +1490,7 @@ namespace epguides
 				if (IsDateToday(ep.AirTime))
 					item.ForeColor = Today_Color;
 
-				plain_text_showinfo.Items.Add(item);
+				lastEpisodes_list.Items.Add(item);
 				item.SubItems[1].Tag = ep.AirTime;
 			}
 
@@ -1507,7 +1506,7 @@ namespace epguides
 			ListView list = null;
 			if (Maintabs.SelectedTab == mainTab)
 				list = weeklist;
-			else if (Maintabs.SelectedTab == weektab)
+			else if (Maintabs.SelectedTab == seriesTab)
 				list = episodes_list;
 			else if (Maintabs.SelectedTab == allweekTab)
 				list = allweeklist;
@@ -1540,7 +1539,7 @@ namespace epguides
 			ListView list = null;
 			if (Maintabs.SelectedTab == mainTab)
 				list = weeklist;
-			else if (Maintabs.SelectedTab == weektab)
+			else if (Maintabs.SelectedTab == seriesTab)
 				list = episodes_list;
 			else if (Maintabs.SelectedTab == allweekTab)
 				list = allweeklist;
@@ -1613,13 +1612,13 @@ namespace epguides
 		/// </summary>
 		private void menu_manageshowlist_Click(object sender, EventArgs e)
 		{
-			if (ShowsList.ShowList(dt))
+			if (ShowsList.ShowList(showList))
 			{
-				dt.WriteXml(Preferences.userpath + StringTable.GetString26(), XmlWriteMode.WriteSchema);
-				dt = new System.Data.DataSet(StringTable.GetString25());
-				dt.ReadXml(Preferences.userpath + StringTable.GetString26());
-				showCBbox.DataSource = dt.Tables[0];
-				weekplaintext();
+				showList.WriteXml(Preferences.userpath + StringTable.GetString26(), XmlWriteMode.WriteSchema);
+				showList = new System.Data.DataSet(StringTable.GetString25());
+				showList.ReadXml(Preferences.userpath + StringTable.GetString26());
+				showCBbox.DataSource = showList.Tables[0];
+				fillWeekList();
 			}
 		}
 		#endregion
@@ -1648,19 +1647,19 @@ namespace epguides
 			e.Cancel = true;
 		}
 
-		private void weekbrowser_Navigating(object sender, WebBrowserNavigatingEventArgs e)
+		private void seriesBrowser_Navigating(object sender, WebBrowserNavigatingEventArgs e)
 		{
-			if (!weekbrowser.Visible)
+			if (!seriesBrowser.Visible)
 				return;
 
 			if (e.Url.ToString() == StringTable.GetString269())
 				return;
-			if (weeknav)
+			if (seriesNav)
 			{
-				weeknav = false;
+				seriesNav = false;
 				return;
 			}
-			weeknav = false;
+			seriesNav = false;
 			if (e.Url.Scheme == Uri.UriSchemeHttp || e.Url.Scheme == Uri.UriSchemeHttps)
 				Process.Start(e.Url.ToString());
 			e.Cancel = true;
@@ -1687,15 +1686,15 @@ namespace epguides
 		/// </summary>
 		private void refreshTimer_Tick(object sender, EventArgs e)
 		{
-			weekGetButton_Click(null, null);
+			get_btn_Click(null, null);
 			if (Maintabs.SelectedTab == allweekTab)
-				allweekGetButton_Click(sender, e);
+				allweekTab_Enter(sender, e);
 			else if (Maintabs.SelectedTab == nlTab)
-				nlButton_Click(sender, e);
+				nlTab_Enter(sender, e);
 			else if (Maintabs.SelectedTab == mainTab)
-				Maintabs_enter(sender, e);
-			else if (Maintabs.SelectedTab == plaintexttab)
-				lastEpisodesButton_Click(sender, e);
+				mainTab_Enter(sender, e);
+			else if (Maintabs.SelectedTab == lastEpisodesTab)
+				lastEpisodesTab_Enter(sender, e);
 		}
 
 		private void minilinkmenu_Click(object sender, EventArgs e)

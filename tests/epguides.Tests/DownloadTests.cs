@@ -39,9 +39,9 @@ namespace epguides.Tests
 		public void ResyncDownloadsTheSelectedSeriesAgain()
 		{
 			form = Gui.Open();
-			Gui.Select(form, "weektab");
+			Gui.Select(form, "seriesTab");
 			Assert.Equal(new[] { "Stale A" }, Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
-			Gui.Run(() => Gui.Call(form, "weekGetButton_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "get_btn_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
 			Assert.Equal(new[] { "Fresh A" }, Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
 			Assert.Equal(0, server.Count("/beta/"));
 		}
@@ -51,11 +51,11 @@ namespace epguides.Tests
 		{
 			server.Pages["/alpha/"] = "<html><body>\n<pre>\n" + Gui.CsvBlock("Fresh A", DateTime.Today) + "</pre>\n</body></html>\n";
 			form = Gui.Open();
-			Gui.Run(() => Gui.Call(form, "weekGetButton_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "get_btn_Click", Gui.Field<Button>(form, "get_btn"), EventArgs.Empty));
 			Gui.Run(() => form.Close());
 			// A new window has no guides in memory and reads the cache file.
 			form = Gui.Open();
-			Gui.Select(form, "weektab");
+			Gui.Select(form, "seriesTab");
 			EpisodeData read = Gui.Run(() => (EpisodeData)Gui.Field<ListView>(form, "episodes_list").Items[0].Tag);
 			Assert.Equal("Fresh A", read.name);
 			Assert.Equal("https://www.tvmaze.com/episodes/1", read.link);
@@ -66,17 +66,17 @@ namespace epguides.Tests
 		{
 			form = Gui.Open();
 			// A row with no URL is passed over by every list, here and below.
-			Gui.Run(() => Gui.Field<DataSet>(form, "dt").Tables[0].Rows.Add("No URL", DBNull.Value));
+			Gui.Run(() => Gui.Field<DataSet>(form, "showList").Tables[0].Rows.Add("No URL", DBNull.Value));
 			Gui.Run(() => Gui.Call(form, "refreshAllMenuItem_Click", null, EventArgs.Empty));
 			string[] names = Gui.Names(Gui.Field<ListView>(form, "weeklist"));
 			Array.Sort(names);
 			Assert.Equal(new[] { "Fresh A", "Fresh B" }, names);
-			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "allweekTab_Enter", null, EventArgs.Empty));
 			Assert.Equal(2, Gui.Names(Gui.Field<ListView>(form, "allweeklist")).Length);
-			Gui.Run(() => Gui.Call(form, "nlButton_Click", null, EventArgs.Empty));
-			Gui.Run(() => Gui.Call(form, "lastEpisodesButton_Click", null, EventArgs.Empty));
-			Assert.Equal(2, Gui.Names(Gui.Field<ListView>(form, "plain_text_showinfo")).Length);
-			Gui.Select(form, "weektab");
+			Gui.Run(() => Gui.Call(form, "nlTab_Enter", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "lastEpisodesTab_Enter", null, EventArgs.Empty));
+			Assert.Equal(2, Gui.Names(Gui.Field<ListView>(form, "lastEpisodes_list")).Length);
+			Gui.Select(form, "seriesTab");
 			Gui.Run(() => Gui.Field<ComboBox>(form, "showCBbox").SelectedIndex = 2);
 			Assert.Empty(Gui.Names(Gui.Field<ListView>(form, "episodes_list")));
 		}
@@ -99,8 +99,8 @@ namespace epguides.Tests
 			Assert.Equal(0, server.Count("/beta/"));
 			Assert.Equal(1, server.Count("/gamma/"));
 			Gui.Run(() => Gui.Call(form, "refreshAllMenuItem_Click", null, EventArgs.Empty));
-			Gui.Run(() => Gui.Call(form, "lastEpisodesButton_Click", null, EventArgs.Empty));
-			Assert.Contains("Fresh A", Gui.Names(Gui.Field<ListView>(form, "plain_text_showinfo")));
+			Gui.Run(() => Gui.Call(form, "lastEpisodesTab_Enter", null, EventArgs.Empty));
+			Assert.Contains("Fresh A", Gui.Names(Gui.Field<ListView>(form, "lastEpisodes_list")));
 		}
 
 		[Fact]

@@ -58,7 +58,7 @@ namespace epguides.Tests
 		[Fact]
 		public void NextShowsListsFromTodayByDateInGroups()
 		{
-			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "allweekTab_Enter", null, EventArgs.Empty));
 			var expected = new[] { Tuple.Create("A today", Today), Tuple.Create("A tomorrow", Today.AddDays(1)), Tuple.Create("G future", Today.AddDays(60)),
 				Tuple.Create("A jan", January), Tuple.Create("A feb", February) }.OrderBy(t => t.Item2).Select(t => t.Item1);
 			Assert.Equal(expected, Gui.Names(List("allweeklist")));
@@ -70,13 +70,13 @@ namespace epguides.Tests
 		[Fact]
 		public void PreviousAndNextEpisodeGivePlaceholderRows()
 		{
-			Gui.Run(() => Gui.Call(form, "lastEpisodesButton_Click", null, EventArgs.Empty));
-			EpisodeData[] last = Gui.Run(() => List("plain_text_showinfo").Items.Cast<ListViewItem>().Select(i => (EpisodeData)i.Tag).ToArray());
+			Gui.Run(() => Gui.Call(form, "lastEpisodesTab_Enter", null, EventArgs.Empty));
+			EpisodeData[] last = Gui.Run(() => List("lastEpisodes_list").Items.Cast<ListViewItem>().Select(i => (EpisodeData)i.Tag).ToArray());
 			Assert.Equal(new[] { "A today", "B old" }, last.Take(2).Select(e => e.name));
 			Assert.Equal("Gamma", last[2].series);
 			Assert.Equal(string.Empty, last[2].airtime);
 
-			Gui.Run(() => Gui.Call(form, "nlButton_Click", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "nlTab_Enter", null, EventArgs.Empty));
 			EpisodeData[] next = Gui.Run(() => List("nextlist_list").Items.Cast<ListViewItem>().Select(i => (EpisodeData)i.Tag).ToArray());
 			Assert.Equal("A today", next[0].name);
 			Assert.Equal("Beta", next[1].series);
@@ -102,9 +102,9 @@ namespace epguides.Tests
 		[Fact]
 		public void ExportWritesEachTabsListAndRefusesAnEmptyOne()
 		{
-			string[][] tabs = { new[] { "mainTab", "A today" }, new[] { "weektab", "A feb" }, new[] { "allweekTab", "G future" }, new[] { "nlTab", "G future" } };
-			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
-			Gui.Run(() => Gui.Call(form, "nlButton_Click", null, EventArgs.Empty));
+			string[][] tabs = { new[] { "mainTab", "A today" }, new[] { "seriesTab", "A feb" }, new[] { "allweekTab", "G future" }, new[] { "nlTab", "G future" } };
+			Gui.Run(() => Gui.Call(form, "allweekTab_Enter", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "nlTab_Enter", null, EventArgs.Empty));
 			foreach (string[] tab in tabs)
 			{
 				Gui.Select(form, tab[0]);
@@ -116,7 +116,7 @@ namespace epguides.Tests
 			Gui.Run(() => Gui.Field<DateTimePicker>(form, "weekbox").Value = Today.AddDays(-60));
 			Assert.Single(Gui.Answering(() => Gui.Call(form, "exportMenuItem_Click", null, EventArgs.Empty), Gui.Dismiss));
 			// With no series selected, the series tab's export says so too.
-			Gui.Select(form, "weektab");
+			Gui.Select(form, "seriesTab");
 			Gui.Run(() => Gui.Field<ComboBox>(form, "showCBbox").SelectedIndex = -1);
 			Assert.Single(Gui.Answering(() => Gui.Call(form, "exportMenuItem_Click", null, EventArgs.Empty), Gui.Dismiss));
 		}
@@ -124,7 +124,7 @@ namespace epguides.Tests
 		[Fact]
 		public void FindAndFindNextWalkTheListToItsEnd()
 		{
-			Gui.Run(() => Gui.Call(form, "allweekGetButton_Click", null, EventArgs.Empty));
+			Gui.Run(() => Gui.Call(form, "allweekTab_Enter", null, EventArgs.Empty));
 			Gui.Select(form, "allweekTab");
 			ListView list = List("allweeklist");
 			Gui.Answering(() => Gui.Call(form, "editfindMenu_Click", null, EventArgs.Empty), dialog =>
