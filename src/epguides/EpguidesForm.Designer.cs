@@ -971,7 +971,7 @@ namespace epguides {
 			this.checkForUpdatesToolStripMenuItem.Name = StringTable.GetString358();
 			this.checkForUpdatesToolStripMenuItem.Size = new System.Drawing.Size(224, 22);
 			this.checkForUpdatesToolStripMenuItem.Text = StringTable.GetString359();
-			this.checkForUpdatesToolStripMenuItem.Click += new System.EventHandler(this.checkforupdatesDoWork);
+			this.checkForUpdatesToolStripMenuItem.Click += new System.EventHandler(this.checkForUpdatesToolStripMenuItem_Click);
 			// 
 			// donateToolStripMenuItem
 			// 
@@ -1066,7 +1066,7 @@ namespace epguides {
 			this.showFromTraytooltipmenu.Name = StringTable.GetString378();
 			this.showFromTraytooltipmenu.Size = new System.Drawing.Size(103, 22);
 			this.showFromTraytooltipmenu.Text = StringTable.GetString379();
-			this.showFromTraytooltipmenu.Click += new System.EventHandler(this.notifyIcon1_DoubleClick);
+			this.showFromTraytooltipmenu.Click += new System.EventHandler(this.showFromTraytooltipmenu_Click);
 			// 
 			// toolStripSeparator1
 			// 

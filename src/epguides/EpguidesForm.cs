@@ -671,9 +671,7 @@ namespace epguides
 		{
 			// Maps a URL to a file name under userpath by turning ':' and '/' into '_'; distinct
 			// URLs that differ only in those characters share one cache file.
-			string str = url.Replace(':', '_').Replace('/', '_');
-			str = string.Format(StringTable.GetString224(), Preferences.userpath, str, StringTable.GetString222());
-			return str;
+			return string.Format(StringTable.GetString224(), Preferences.userpath, url.Replace(':', '_').Replace('/', '_'), StringTable.GetString222());
 		}
 
 		/// <summary>
@@ -778,8 +776,7 @@ namespace epguides
 
 		private DateTime DateTimeToday()
 		{
-			DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
-			return date;
+			return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
 		}
 
 		/// <summary>
@@ -787,8 +784,7 @@ namespace epguides
 		/// </summary>
 		private DateTime DateTimeTodayEnd()
 		{
-			DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59);
-			return date;
+			return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59);
 		}
 
 		private bool IsDateTommorrow(DateTime dateToCheck)
@@ -808,17 +804,13 @@ namespace epguides
 		{
 			get
 			{
-				DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
-				date = date.AddDays(1);
-				return date;
+				return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).AddDays(1);
 			}
 		}
 
 		private DateTime DateTimeTommorrowEnd()
 		{
-			DateTime date = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59);
-			date = date.AddDays(1);
-			return date;
+			return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 23, 59, 59).AddDays(1);
 		}
 
 		private void fillWeekList(bool showProgress)
@@ -1031,7 +1023,6 @@ namespace epguides
 					// Rows with no name or URL are skipped, as in the week list.
 					if (!hasNameAndUrl(drv))
 						continue;
-					string name = (string)drv.Row[StringTable.GetString32()];
 					string url = (string)drv.Row[StringTable.GetString35()];
 					File.Delete(generateCacheFilename(url));
 				}
@@ -1076,7 +1067,7 @@ namespace epguides
 		/// newer version exists, and when the check fails; an unparsable reply is read as 0 and
 		/// gives the no-newer-version message.
 		/// </summary>
-		private void checkforupdatesDoWork(object sender, EventArgs e)
+		private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -1353,7 +1344,7 @@ namespace epguides
 			}
 		}
 
-		private void notifyIcon1_DoubleClick(object sender, EventArgs e)
+		private void showFromTraytooltipmenu_Click(object sender, EventArgs e)
 		{
 			Visible = true;
 			Activate();

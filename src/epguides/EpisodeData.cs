@@ -104,21 +104,21 @@ namespace epguides
         /// <summary>
         /// Cleans a name without regex using rules.
         /// </summary>
-        private String clean_name(String hn)
+        private String clean_name(String text)
         {
-            if (hn.Contains(StringTable.GetString178()))
+            if (text.Contains(StringTable.GetString178()))
             {
-                hn = hn.Replace(StringTable.GetString178(), StringTable.GetString179());
+                text = text.Replace(StringTable.GetString178(), StringTable.GetString179());
             }
-            if (hn.Contains(StringTable.GetString180()))
+            if (text.Contains(StringTable.GetString180()))
             {
-                hn = hn.Replace(StringTable.GetString180(), StringTable.GetString181());
+                text = text.Replace(StringTable.GetString180(), StringTable.GetString181());
             }
-            if (hn.Contains(StringTable.GetString182()))
+            if (text.Contains(StringTable.GetString182()))
             {
-                hn = hn.Replace(StringTable.GetString182(), StringTable.GetString181());
+                text = text.Replace(StringTable.GetString182(), StringTable.GetString181());
             }
-            return hn;
+            return text;
         }
         /// <summary>
         /// Parses a text and returns the equivelant DateTime value.

@@ -169,8 +169,7 @@ namespace epguides
                             // the first end marker; if that marker is not found past position 0,
                             // the alternate end marker is used instead.
                             ii = line.IndexOf(StringTable.GetString166()) + 6;
-                            string link;
-                            link = null;
+                            string link = null;
                             ii2 = line.IndexOf(StringTable.GetString167(), ii);
                             iii2 = line.IndexOf(StringTable.GetString168(), ii);
                             if (ii2 > 0)

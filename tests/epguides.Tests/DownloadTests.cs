@@ -115,11 +115,11 @@ namespace epguides.Tests
 				Assert.True(Utilities.CheckUpdates());
 				form = Gui.Open();
 				// A newer version asks Yes/No/Cancel; the latest one is only told.
-				Form asked = Gui.Answering(() => Gui.Call(form, "checkforupdatesDoWork", null, EventArgs.Empty), Gui.Dismiss).Single();
+				Form asked = Gui.Answering(() => Gui.Call(form, "checkForUpdatesToolStripMenuItem_Click", null, EventArgs.Empty), Gui.Dismiss).Single();
 				Assert.Equal(3, asked.Controls.OfType<Button>().Count());
 				server.Pages["/version.txt"] = About.Version.ToString(System.Globalization.CultureInfo.InvariantCulture);
 				Assert.False(Utilities.CheckUpdates());
-				Form told = Gui.Answering(() => Gui.Call(form, "checkforupdatesDoWork", null, EventArgs.Empty), Gui.Dismiss).Single();
+				Form told = Gui.Answering(() => Gui.Call(form, "checkForUpdatesToolStripMenuItem_Click", null, EventArgs.Empty), Gui.Dismiss).Single();
 				Assert.Single(told.Controls.OfType<Button>());
 			}
 			finally

@@ -9,7 +9,7 @@ using Xunit;
 namespace epguides.Tests
 {
 	/// <summary>
-	/// The rules the jobs rest on: parsing, dates, sorting, matching and settings.
+	/// The rules the lists rest on: parsing, dates, sorting, matching and settings.
 	/// </summary>
 	public class RuleTests
 	{
