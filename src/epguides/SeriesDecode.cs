@@ -15,26 +15,26 @@ namespace epguides
         /// before the episode. A one-character value gets a different prefix than a longer one, so
         /// single digits can be padded to a fixed width.
         /// </summary>
-        private static String se_pad(String s1, String s2)
+        private static String se_pad(String season, String episode)
         {
-            String card;
-            if (s1.Length == 1)
+            String code;
+            if (season.Length == 1)
             {
-                card = StringTable.GetString152() + s1;
+                code = StringTable.GetString152() + season;
             }
             else
             {
-                card = StringTable.GetString153() + s1;
+                code = StringTable.GetString153() + season;
             }
-            if (s2.Length == 1)
+            if (episode.Length == 1)
             {
-                card = card + StringTable.GetString154() + s2;
+                code = code + StringTable.GetString154() + episode;
             }
             else
             {
-                card = card + StringTable.GetString155() + s2;
+                code = code + StringTable.GetString155() + episode;
             }
-            return card;
+            return code;
         }
         /// <summary>
         /// Returns episodes from the epguides page.
@@ -45,15 +45,15 @@ namespace epguides
         public static List<EpisodeData> getEpisodes(String epg, String series)
         {
             List<EpisodeData> eps = new List<EpisodeData>();
-            bool streaming = false;
+            bool csvMode = false;
 
-            using (StringReader str = new StringReader(epg))
+            using (StringReader reader = new StringReader(epg))
             {
                 while (true)
                 {
                     try
                     {
-                        String line = str.ReadLine();
+                        String line = reader.ReadLine();
                         if (line == null)
                         {
                             break;
@@ -62,10 +62,10 @@ namespace epguides
                         // rest of the page. The marker line itself is never parsed as an episode.
                         if (line.IndexOf(StringTable.GetString156()) >= 0)
                         {
-                            streaming = true;
+                            csvMode = true;
                             continue;
                         }
-                        if (streaming)
+                        if (csvMode)
                         {
                             // This is a plain comma split with no quote handling. A quoted field
                             // that contains a comma shifts the later columns, and a line with
@@ -241,7 +241,7 @@ namespace epguides
                     }
 
                 }
-                str.Close();
+                reader.Close();
             }
 
             return eps;
